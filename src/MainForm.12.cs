@@ -1048,6 +1048,31 @@ namespace aFrameEdit
 
                     //イベントあり
                     serialPort_aFrame.DataReceived += new SerialDataReceivedEventHandler(serialPortDataReceived);
+
+                    // Mono never raises DataReceived on Linux: a reader hands the waiting bytes
+                    // to the same handler while the port is open.
+                    if (Type.GetType("Mono.Runtime") != null)
+                    {
+                        new System.Threading.Thread(() =>
+                        {
+                            while (true)
+                            {
+                                try
+                                {
+                                    if (serialPort_aFrame.IsOpen && serialPort_aFrame.BytesToRead > 0)
+                                    {
+                                        serialPortDataReceived(serialPort_aFrame, null);
+                                        continue;
+                                    }
+                                }
+                                catch (InvalidOperationException)
+                                {
+                                    // closed meanwhile
+                                }
+                                System.Threading.Thread.Sleep(1);
+                            }
+                        }) { IsBackground = true }.Start();
+                    }
                 }
 
                 //Open

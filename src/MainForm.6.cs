@@ -718,7 +718,7 @@ namespace aFrameEdit
                     EffectTextBoxArray[controlArrayIndex].Text = getEffectValString(algoNum, idx, paramVal);
                     int paramaValue = cvtParamaValToNumericVal(valueType, paramVal);
                     effectValueChangedEventOnceSkiped = true;
-                    EffectNumericArray[controlArrayIndex].Value = getEffectNumericUDValue(algoNum, idx, paramaValue);
+                    EffectNumericArray[controlArrayIndex].Value = (decimal)getEffectNumericUDValue(algoNum, idx, paramaValue);
                     EffectNumericArray[controlArrayIndex].Visible = true;
                     EffectComboBoxArray[controlArrayIndex].Visible = false;
                     EffectTextBoxArray[controlArrayIndex].Visible = true;
@@ -745,7 +745,7 @@ namespace aFrameEdit
 
                 int paramaValue = cvtParamaValToNumericVal(valueType, paramVal);
                 effectValueChangedEventOnceSkiped = true;
-                EffectNumericArray[controlArrayIndex].Value = getEffectNumericUDValue(algoNum, idx, paramaValue);
+                EffectNumericArray[controlArrayIndex].Value = (decimal)getEffectNumericUDValue(algoNum, idx, paramaValue);
                 EffectNumericArray[controlArrayIndex].Visible = true;
                 EffectTextBoxArray[controlArrayIndex].Text = paramValString;
 
@@ -769,7 +769,7 @@ namespace aFrameEdit
 
                 int paramaValue = cvtParamaValToNumericVal(valueType, paramVal);
                 effectValueChangedEventOnceSkiped = true;
-                EffectNumericArray[controlArrayIndex].Value = getEffectNumericUDValue(algoNum, idx, paramaValue);
+                EffectNumericArray[controlArrayIndex].Value = (decimal)getEffectNumericUDValue(algoNum, idx, paramaValue);
                 EffectNumericArray[controlArrayIndex].Visible = true;
                 setEffectLabelUnit(algoNum, controlArrayIndex, valueType, false);
                 adjEffectLabelUnitPos(controlArrayIndex, valueType, false);

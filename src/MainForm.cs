@@ -220,6 +220,31 @@ namespace aFrameEdit
         /// </summary>
         public int ResumeCnt;
 
+        public MainForm()
+        {
+            InitializeComponent();
+            makeUITableDictionay();
+            makeControlCollection();
+            chartInit();
+
+            currentToneInfo = new CurrentToneInfo();
+            currentToneInfoCopyForCancel = new CurrentToneInfo();
+            currentToneData = new CurrentToneData();
+            currentToneDataCopyForCancel = new CurrentToneData();
+            prjToneNameList = new ProjectToneNameList();
+            prjGroupList = new ProjectGroupList();
+            peakLevel = new List<int> { 0, 0, 0, 0 };
+            pressure = new List<int> { 0, 0 };
+            prevPeakLevel = new int[4];
+            isCategoryActive = new bool[4];
+            instFreqTypePreVal = new Dictionary<int, double>();
+            effectFreqTypePreVal = new Dictionary<int, double>();
+
+            // Nothing can be edited until Connect; the sync timer looks for the instrument.
+            disableUI();
+            timer_sync.Enabled = true;
+        }
+
         //======================================================
         // Controls
         //------------------------------------------------------

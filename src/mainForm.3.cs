@@ -195,7 +195,7 @@ namespace aFrameEdit {
                int paramVal = this.currentToneData.instToneData.pVal[ii];
                bool isChanged = this.currentToneData.instToneData.isChanged[ii];
 
-               if(ii == this.indexXtraType)
+               if(ii == indexXtraType)
                {
                   // Xtra types from INST_XTRA_PHASER upward show the Jx button. For lower types,
                   // an open Jx form is closed so it does not go on editing a type that no longer
@@ -206,7 +206,7 @@ namespace aFrameEdit {
                      this.xtraJxForm.Close();
                   }
                }
-               if(ii == this.indexXtraDTap){
+               if(ii == indexXtraDTap){
                   // A negative DTap value shows the D button. Otherwise an open D form is closed.
                   if(paramVal < 0){
                      this.button_xtraD.Visible = true;
@@ -243,7 +243,7 @@ namespace aFrameEdit {
                   // The numeric value has to fall within the control's Minimum and Maximum,
                   // because NumericUpDown throws otherwise.
                   this.InstNumericArray[uiidx].Value
-                     = this.getAtdaNumericUDValue(ii, paramNumVal);
+                     = (decimal)this.getAtdaNumericUDValue(ii, paramNumVal);
 
                   if(valType == aFEParam.VALUE_TYPE_PEAKFREQ){
                      this.adjCentDispPatch(ii, paramNumVal);
@@ -254,7 +254,7 @@ namespace aFrameEdit {
                }
            }
            // disable insufficient controls
-           this.disableXtraUI(this.currentToneData.instToneData.pVal[this.indexXtraType]);
+           this.disableXtraUI(this.currentToneData.instToneData.pVal[indexXtraType]);
 
            // Cleared only after every control, including the Xtra visibility, holds its final
            // value.
@@ -870,7 +870,7 @@ namespace aFrameEdit {
                            this.EffectNumericArray[uiidx].Maximum = this.cvtParamRange2ActRange(0, this.getEffectMaxVal(algoNum, jj)) + 1;
                            int paramNumVal = this.cvtParamaValToNumericVal(valType, paramVal);
 
-                           this.EffectNumericArray[uiidx].Value = this.getEffectNumericUDValue(algoNum, jj, paramNumVal);
+                           this.EffectNumericArray[uiidx].Value = (decimal)this.getEffectNumericUDValue(algoNum, jj, paramNumVal);
                            this.EffectNumericArray[uiidx].Visible = true;
 
                            this.setEffectLabelUnit(algoNum, uiidx, valType, false);
@@ -909,7 +909,7 @@ namespace aFrameEdit {
                            this.EffectTextBoxArray[uiidx].Text = this.getEffectValString(algoNum, jj, paramVal);
                            this.EffectTextBoxArray[uiidx].Visible = true;
                            int paramNumVal = this.cvtParamaValToNumericVal(valType, paramVal);
-                           this.EffectNumericArray[uiidx].Value = this.getEffectNumericUDValue(algoNum, jj, paramNumVal);
+                           this.EffectNumericArray[uiidx].Value = (decimal)this.getEffectNumericUDValue(algoNum, jj, paramNumVal);
                            this.EffectNumericArray[uiidx].Visible = true;
                            this.setEffectLabelUnit(algoNum, uiidx, valType, false);
                            this.adjEffectLabelUnitPos(uiidx, valType, false);
@@ -1039,7 +1039,7 @@ namespace aFrameEdit {
                                this.EffectTextBoxArray[uiidx].Text = this.getEffectValString(algoNum, jj, paramVal);
                                this.EffectTextBoxArray[uiidx].Visible = true;
                                int paramNumVal = this.cvtParamaValToNumericVal(valType, paramVal);
-                               this.EffectNumericArray[uiidx].Value = this.getEffectNumericUDValue(algoNum, jj, paramNumVal);
+                               this.EffectNumericArray[uiidx].Value = (decimal)this.getEffectNumericUDValue(algoNum, jj, paramNumVal);
                                this.EffectNumericArray[uiidx].Visible = true;
                            }
                            this.setEffectLabelUnit(algoNum, uiidx, valType, bpmDisp);
@@ -1077,7 +1077,7 @@ namespace aFrameEdit {
                            this.EffectNumericArray[uiidx].Minimum = minimum;
                            this.EffectNumericArray[uiidx].Maximum = maximum;
                            paramNumVal = this.cvtParamaValToNumericVal(valType, paramVal);
-                           this.EffectNumericArray[uiidx].Value = this.getEffectNumericUDValue(algoNum, jj, paramNumVal);
+                           this.EffectNumericArray[uiidx].Value = (decimal)this.getEffectNumericUDValue(algoNum, jj, paramNumVal);
                            this.EffectNumericArray[uiidx].Visible = true;
                            this.setEffectLabelUnit(algoNum, uiidx, valType, false);
                            this.adjEffectLabelUnitPos(uiidx, valType, false);

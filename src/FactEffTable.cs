@@ -62,7 +62,7 @@ namespace aFrameEdit {
 			},
 			// index[1] : Delay
 			new short[]{
-					0, 2500, 3000,  70,  80, 100,  50, 100,  10,   0, 180,   0,  50, 100, 100, 1,  0,   0,   0, 70,   0,
+					0, 2500, 3000,  70,  80, 100,  50, 100,  10,   0, 180,   0,  50, 100, 100, 1,  0,   0, 70,   0,
 					-120, 10, 1, 50, 300, 0
 			},
 			// index[2] : Chorus
@@ -254,9 +254,8 @@ namespace aFrameEdit {
 				parent.enableComboboxInstName();
 				// Must be cleared before Close(), because FormClosed reads it.
 				isRevertFlg = false;
-				
-				int currentRow = dataGridView_FactoryList.CurrentRow.Index;
-				dataGridView_FactoryList.Rows[currentRow-1].Cells[0].Selected = true;
+				// The grid moves on to the next row after this key: that row is not auditioned.
+				EventSkip_f = true;
 
 				Close();
 			}

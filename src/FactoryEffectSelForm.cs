@@ -54,6 +54,12 @@ namespace aFrameEdit
 
         private void dataGridView_FactoryList_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
+            // Return keeps the chosen tone, and the grid then moves on to the next row: that row
+            // is not previewed over it.
+            if (!isRevertFlg)
+            {
+                return;
+            }
             MainForm mainForm = (MainForm)Owner;
             int selectedIndex = e.RowIndex;
             // Each row entered is written straight to the device as a live preview; the row index
@@ -82,11 +88,6 @@ namespace aFrameEdit
                 mainForm.enableComboBoxEffectName();
                 isRevertFlg = false;
 
-                // Return in a grid moves to the next row first, so this steps the selection back
-                // one row. On the first row, index - 1 is -1 and Rows[-1] throws.
-                int index = dataGridView_FactoryList.CurrentRow.Index;
-                dataGridView_FactoryList.Rows[index - 1].Cells[0].Selected = true;
-                
                 Close();
             }
         }

@@ -649,6 +649,8 @@ namespace aFrameEdit
 			this.numericUpDown_Xtra_Boost.Size = new System.Drawing.Size(60, 21);
 			this.numericUpDown_Xtra_Boost.TabIndex = 1089;
 			this.numericUpDown_Xtra_Boost.Tag = "78";
+			this.numericUpDown_Xtra_Boost.ValueChanged += new System.EventHandler(this.numericUpDown_Inst_ValueChanged);
+			this.numericUpDown_Xtra_Boost.KeyDown += new System.Windows.Forms.KeyEventHandler(this.numericUpDown_Inst_KeyDown);
 			// 
 			// pictureBox_MixXtraLev
 			// 

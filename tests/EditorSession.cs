@@ -147,6 +147,12 @@ namespace aFrameEdit.Tests
             if (failure != null) throw new Exception("dialog: " + failure.Message, failure);
         }
 
+        /// <summary>A key pressed on a control, through the control's own key handling.</summary>
+        public static void Press(Control control, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();

@@ -147,6 +147,13 @@ namespace aFrameEdit.Tests
             if (failure != null) throw new Exception("dialog: " + failure.Message, failure);
         }
 
+        /// <summary>A list entry chosen by the user.</summary>
+        public static void Choose(ComboBox combo, int index)
+        {
+            combo.SelectedIndex = index;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
+        }
+
         /// <summary>A key pressed on a control, through the control's own key handling.</summary>
         public static void Press(Control control, Keys key)
         {

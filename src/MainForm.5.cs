@@ -729,7 +729,7 @@ namespace aFrameEdit
             byte[] data = File.ReadAllBytes(fileName);
 
             // A tone file is a 4-byte header, 192 bytes of inst data, 192 bytes of effect data,
-            // then a 4-byte checksum: 4 + 192 + 192 + 4 = 396 bytes. The header must equal the
+            // then a 4-byte checksum: 4 + 192 + 192 + 4 = 392 bytes. The header must equal the
             // value written as bytes 13,12,16,20 in writeToneDataFile; BitConverter reads them
             // little-endian, so the order must match. A file shorter than 4 bytes makes ToInt32
             // throw here.

@@ -602,6 +602,9 @@ namespace aFrameEdit
                     updateSelectedTapParam(algoNum, tap2Param);
                     updateSelectedTapParam(algoNum, tap3Param);
                     effectChangedEventSkiped = false;
+                    // The refresh above ran with the handlers skipped, so its one-time skips
+                    // were never used up; left set, the next real change would be lost.
+                    effectValueChangedEventOnceSkiped = false;
                 }
             }
         }
@@ -998,7 +1001,7 @@ namespace aFrameEdit
 
             // Without an unsaved edit, the converted value is also written to the project, so
             // switching units alone does not leave the tone marked as edited.
-            if (isToneEffectEdited == false)
+            if (isToneInstEdited == false)
             {
                 int uiIdxInst = currentToneInfo.instNum;
                 writeEditBuffToProject(0, uiIdxInst);

@@ -1050,26 +1050,31 @@ namespace aFrameEdit
                     serialPort_aFrame.DataReceived += new SerialDataReceivedEventHandler(serialPortDataReceived);
 
                     // Mono never raises DataReceived on Linux: a reader hands the waiting bytes
-                    // to the same handler while the port is open.
+                    // to the same handler while the port is open, once no more have come for a
+                    // moment.
                     if (Type.GetType("Mono.Runtime") != null)
                     {
                         new System.Threading.Thread(() =>
                         {
+                            int waiting = 0;
                             while (true)
                             {
+                                System.Threading.Thread.Sleep(2);
                                 try
                                 {
-                                    if (serialPort_aFrame.IsOpen && serialPort_aFrame.BytesToRead > 0)
+                                    int now = serialPort_aFrame.IsOpen ? serialPort_aFrame.BytesToRead : 0;
+                                    if (now > 0 && now == waiting)
                                     {
                                         serialPortDataReceived(serialPort_aFrame, null);
-                                        continue;
+                                        now = 0;
                                     }
+                                    waiting = now;
                                 }
                                 catch (InvalidOperationException)
                                 {
                                     // closed meanwhile
+                                    waiting = 0;
                                 }
-                                System.Threading.Thread.Sleep(1);
                             }
                         }) { IsBackground = true }.Start();
                     }

@@ -290,7 +290,9 @@ namespace aFrameEdit {
 				cell.Value = serialNum.ToString("00");
 				dataGridView_FactoryList[1, listNum].Value = factInstTbl.I_FactPrjToneInfo[listNum].name;
 			}
-			dataGridView_FactoryList.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
+			// Mono paints no cell text in rows sized to their cells.
+			if (Type.GetType("Mono.Runtime") == null)
+				dataGridView_FactoryList.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
 			dataGridView_FactoryList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 
 			// DataGridViewの行全体を選択

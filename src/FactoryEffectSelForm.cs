@@ -120,7 +120,9 @@ namespace aFrameEdit
                 dataGridView_FactoryList[1, factIndex].Value = factEffectTbl.E_FactPrjToneInfo[factIndex].name;
             }
 
-            dataGridView_FactoryList.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+            // Mono paints no cell text in rows sized to their cells.
+            if (Type.GetType("Mono.Runtime") == null)
+                dataGridView_FactoryList.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
             dataGridView_FactoryList.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 
             dataGridView_FactoryList.SelectionMode = DataGridViewSelectionMode.FullRowSelect;

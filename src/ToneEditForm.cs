@@ -109,7 +109,7 @@ namespace aFrameEdit
                 radios[i].AutoSize = true;
                 radios[i].Font = font;
                 radios[i].ForeColor = System.Drawing.Color.White;
-                radios[i].Location = new System.Drawing.Point(12 + 80 * i, 12);
+                radios[i].Location = new System.Drawing.Point(12 + 100 * i, 12);
                 radios[i].Text = radioTexts[i];
                 radios[i].CheckedChanged += new EventHandler(this.radioButton_toneEdit_CheckedChanged);
             }

@@ -130,18 +130,18 @@ namespace aFrameEdit.Tests
             {
                 s.Ctl<NumericUpDown>("numericUpDown_MixMainPan").Value = 3;
                 Assert.Equal((3 << 8) | 64, s.ReadBack(0).pVal[50]);
-                Assert.Same(s.Form.mixPanModeImageNameList[3], s.Ctl<PictureBox>("pictureBox_MixMainPan").Image);
+                Assert.Same(s.Field<System.Drawing.Bitmap[]>("mixPanModeImageNameList")[3], s.Ctl<PictureBox>("pictureBox_MixMainPan").Image);
                 s.Ctl<NumericUpDown>("numericUpDown_MixMainSnd").Value = 1;
-                Assert.Same(s.Form.mixSndModeImageNameList[1], s.Ctl<PictureBox>("pictureBox_MixMainSnd").Image);
+                Assert.Same(s.Field<System.Drawing.Bitmap[]>("mixSndModeImageNameList")[1], s.Ctl<PictureBox>("pictureBox_MixMainSnd").Image);
 
                 // I14 X-Am Vibrato: Xtra SC 0x0706 is mode 7, scale 6; mode 1 stores -6.
                 EditorSession.Choose(s.Ctl<ComboBox>("comboBox_inst_name"), 13);
                 var sc = s.Ctl<NumericUpDown>("numericUpDown_XtraSC");
                 Assert.Equal(7m, sc.Value);
-                Assert.Same(s.Form.instSCModeImageNameList[7], s.Ctl<PictureBox>("pictureBox_XtraSC").Image);
+                Assert.Same(s.Field<System.Drawing.Bitmap[]>("instSCModeImageNameList")[7], s.Ctl<PictureBox>("pictureBox_XtraSC").Image);
                 sc.Value = aFEParam.INST_SC_MODE_STATIC;
                 Assert.Equal(-6, s.ReadBack(0).pVal[77]);
-                Assert.Same(s.Form.instSCModeImageNameList[1], s.Ctl<PictureBox>("pictureBox_XtraSC").Image);
+                Assert.Same(s.Field<System.Drawing.Bitmap[]>("instSCModeImageNameList")[1], s.Ctl<PictureBox>("pictureBox_XtraSC").Image);
             }
         }
 

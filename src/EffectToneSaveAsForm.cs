@@ -106,8 +106,9 @@ namespace aFrameEdit
             mainForm.setEffectParamNameColorWhite();
             mainForm.clearEffectChangedInfo();
 
-            // Closes the dialog by disposing it once all main-form state has been updated.
-            Dispose();
+            // Closes the dialog once all main-form state has been updated. Closing ends
+            // ShowDialog, which gives the main window its input back.
+            Close();
         }
 
         private void effectSaveAscomboBox_SelectionChangeCommitted(object sender, EventArgs e)

@@ -131,7 +131,8 @@ namespace aFrameEdit
             mainForm.clearInstChangedInfo();
 
             // Closes the dialog only after the save succeeds; the early returns leave it open.
-            Dispose();
+            // Closing ends ShowDialog, which gives the main window its input back.
+            Close();
         }
         private void instSaveAscomboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {

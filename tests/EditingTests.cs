@@ -265,6 +265,10 @@ namespace aFrameEdit.Tests
                     EditorSession.Find<Button>(dialog, "instSaveAsSavebutton").PerformClick();
                 });
                 Assert.Equal("I05:My Snare", s.Ctl<ComboBox>("comboBox_inst_name").Text);
+                // The main window takes input again.
+                s.Ctl<Button>("button_categ_Main").PerformClick();
+                Assert.Equal(0, s.ReadBack(0).pVal[55]);
+                s.Ctl<Button>("button_categ_Main").PerformClick();
                 Assert.Equal(4, s.Form.currentToneInfo.instNum);
                 s.Form.prjToneNameList.Clear();
                 s.Form.getProjectToneNameList();

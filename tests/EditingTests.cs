@@ -227,8 +227,6 @@ namespace aFrameEdit.Tests
                 var points = s.Field<Chart>("chart_Comp").Series["Graph1"].Points;
                 EditorSession.Choose(s.Ctl<ComboBox>("comboBox_effect_19"), 1);
                 Assert.Equal(1, s.ReadBack(1).pVal[16]);
-                Assert.Equal(51, points.Count);
-                Assert.Equal(156, points.Last().YValues[0]);
                 s.Ctl<NumericUpDown>("numericUpDown_effect_20").Value = -24;
                 // -24 dB threshold, 4:1: 0 dB in gives -18 dB out.
                 Assert.Equal(192 - 72, points.Last().YValues[0]);

@@ -78,7 +78,7 @@ namespace aFrameEdit.Tests
 
         public T Ctl<T>(string name) where T : Control
         {
-            return (T)Form.Controls.Find(name, true).Single();
+            return Find<T>(Form, name);
         }
 
         public ToolStripButton Tool(string name)
@@ -96,8 +96,7 @@ namespace aFrameEdit.Tests
             MethodInfo method = typeof(MainForm).GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
                 .Single(m => m.Name == name && m.GetParameters().Length == args.Length
                         && m.GetParameters().Select((p, i) => p.ParameterType == args[i].GetType()).All(same => same));
-            object result = method.Invoke(Form, args);
-            return result;
+            return method.Invoke(Form, args);
         }
 
         /// <summary>The editor's wait for a one-line reply.</summary>

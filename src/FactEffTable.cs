@@ -279,9 +279,10 @@ namespace aFrameEdit {
 			// on afterwards, so sizing is not recomputed for each cell.
 			dataGridView_FactoryList.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.None;
 			dataGridView_FactoryList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-			// The row count is fixed here. The loop below indexes rows by table position, so the
-			// table must not have more entries than the grid has rows.
-			dataGridView_FactoryList.Rows.Add(19);
+			// One row for each preset, and no new-row line: the loop below indexes rows by table
+			// position.
+			dataGridView_FactoryList.AllowUserToAddRows = false;
+			dataGridView_FactoryList.Rows.Add(factInstTbl.I_FactPrjToneInfo.Length);
 			for(int listNum = 0 ; listNum < factInstTbl.I_FactPrjToneInfo.Length ; listNum ++)
 			{
 				DataGridViewCell cell = dataGridView_FactoryList[0, listNum];

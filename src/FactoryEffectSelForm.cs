@@ -108,9 +108,9 @@ namespace aFrameEdit
             dataGridView_FactoryList.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
             dataGridView_FactoryList.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             
-            // Adds a fixed 19 rows while the loop runs over the table length; if the table has
-            // more than 19 entries the extra indexes fall outside the grid.
-            dataGridView_FactoryList.Rows.Add(19);
+            // One row for each preset, and no new-row line: the loop indexes rows by table position.
+            dataGridView_FactoryList.AllowUserToAddRows = false;
+            dataGridView_FactoryList.Rows.Add(factEffectTbl.E_FactPrjToneInfo.Length);
             for (int factIndex = 0; factIndex < factEffectTbl.E_FactPrjToneInfo.Length; factIndex++)
             {
                 DataGridViewCell cell = dataGridView_FactoryList[0, factIndex];

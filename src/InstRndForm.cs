@@ -407,7 +407,7 @@ namespace aFrameEdit
                         break;
                 }
             }
-            for (int pIdx = 26; pIdx <= 37; ++pIdx)
+            for (int pIdx = 67; pIdx <= 77; ++pIdx)
             {
                 switch (pIdx)
                 {

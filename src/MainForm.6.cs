@@ -25,16 +25,19 @@ namespace aFrameEdit
                 {
                     int convedValue;
                     // An unchanged value counts as skipped, so the box is simply rewritten with
-                    // the formatted current value.
-                    if (getToneParamPanValue(value, out convedValue) && (convedValue != currentToneData.instToneData.pVal[index]))
+                    // the formatted current value. The upper byte (the Mix mode) is kept, as
+                    // trackBar_Inst_Scroll keeps it.
+                    bool parsed = getToneParamPanValue(value, out convedValue);
+                    int newParamVal = (int)(((currentToneData.instToneData.pVal[index]) & 0xFF00) | convedValue);
+                    if (parsed && (newParamVal != currentToneData.instToneData.pVal[index]))
                     {
-                        changeEditBuffParam(0, index, convedValue);
+                        changeEditBuffParam(0, index, newParamVal);
                         ((TextBox)sender).Text = getAtdaValueString(index, convedValue);
                         InstTrackBarArray[controlArrayIndex].Value = convedValue;
                         // Text color handling
                         String panStr = getAtdaValueString(index, convedValue);
                         setInstPanNowVal(index, panStr, Color.Yellow);
-                        currentToneData.instToneData.pVal[index] = convedValue;
+                        currentToneData.instToneData.pVal[index] = newParamVal;
                         currentToneData.instToneData.isChanged[index] = true;
 
                         toneDataChangedUIControl(0);

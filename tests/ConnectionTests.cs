@@ -13,6 +13,8 @@ namespace aFrameEdit.Tests
         {
             using (var s = new EditorSession(connect: false))
             {
+                // With the font stand-in, Mono scales the window by 1: it keeps its designed size.
+                Assert.Equal(new System.Drawing.Size(1322, 873), s.Form.ClientSize);
                 Assert.False(s.Ctl<Button>("button_prj_save").Enabled);
                 Assert.False(s.Ctl<Button>("button_GrpEdit").Enabled);
                 Assert.False(s.Ctl<NumericUpDown>("numericUpDown_Main_DQM").Enabled);

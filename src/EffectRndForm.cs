@@ -12,6 +12,8 @@ namespace aFrameEdit
         /// constructor and routes to stmtdly_RandParam, so the two must stay in step.
         /// </summary>
         const Int32 algoMtDelay = 7;
+        // One generator for every draw: generators made in quick succession share a clock seed.
+        static readonly Random random = new Random();
         /// <summary>
         /// Order must match the SEL_* constants below, since stmtdly_RandParam switches on the
         /// combo box index.
@@ -148,9 +150,7 @@ namespace aFrameEdit
             owner.currentToneData.effectToneData.pVal[9] = 100;
             owner.currentToneData.effectToneData.pVal[14] = 1;
 
-            // A new Random is created on every call, seeded from the clock, so calls in close
-            // succession can repeat the same sequence.
-            Random rnd = new Random();
+            Random rnd = random;
             // val random
             for (Int32 i = 0; i <= 7; i++)
             {
@@ -193,7 +193,7 @@ namespace aFrameEdit
             owner.currentToneData.effectToneData.pVal[7] = 100;
             owner.currentToneData.effectToneData.pVal[15] = 1;
 
-            Random rnd = new Random();
+            Random rnd = random;
             // val random
             for (Int32 i = 0; i <= 9; i++)
             {
@@ -242,7 +242,7 @@ namespace aFrameEdit
             owner.currentToneData.effectToneData.pVal[7] = 100;
             owner.currentToneData.effectToneData.pVal[8] = 1;
 
-            Random rnd = new Random();
+            Random rnd = random;
             // val random
             for (Int32 i = 0; i <= 5; i++)
             {
@@ -291,7 +291,7 @@ namespace aFrameEdit
 
             owner.currentToneData.effectToneData.pVal[10] = 1;
 
-            Random rnd = new Random();
+            Random rnd = random;
             for (Int32 i = 0; i <= 5; i++)
             {
                 Org[i] = owner.currentToneData.effectToneData.pVal[i];
@@ -308,7 +308,7 @@ namespace aFrameEdit
 
             owner.currentToneData.effectToneData.pVal[11] = 1;
 
-            Random rnd = new Random();
+            Random rnd = random;
             for (Int32 i = 0; i <= 6; i++)
             {
                 Org[i] = owner.currentToneData.effectToneData.pVal[i];
@@ -325,7 +325,7 @@ namespace aFrameEdit
 
             owner.currentToneData.effectToneData.pVal[9] = 1;
 
-            Random rnd = new Random();
+            Random rnd = random;
             for (Int32 i = 0; i <= 4; i++)
             {
                 if (i == 0)
@@ -373,7 +373,7 @@ namespace aFrameEdit
             owner.currentToneData.effectToneData.pVal[7] = 100;
             owner.currentToneData.effectToneData.pVal[13] = 1;
 
-            Random rnd = new Random();
+            Random rnd = random;
             for (Int32 i = 0; i <= 7; i++)
             {
                 if (i == 0 || i == 5)
@@ -428,7 +428,7 @@ namespace aFrameEdit
             owner.currentToneData.effectToneData.pVal[7] = 100;
             owner.currentToneData.effectToneData.pVal[9] = 1;
 
-            Random rnd = new Random();
+            Random rnd = random;
             for (Int32 i = 0; i <= 5; i++)
             {
                 if (i == 0)
@@ -507,7 +507,7 @@ namespace aFrameEdit
             owner.currentToneData.effectToneData.pVal[35] = 100;
             owner.currentToneData.effectToneData.pVal[40] = 1;
 
-            Random rnd = new Random();
+            Random rnd = random;
             for( Int32 i = 0; i <= 10; i++)
             {
                 // Taps at zero or below are left untouched, so the randomization never turns them
@@ -534,7 +534,7 @@ namespace aFrameEdit
             owner.currentToneData.effectToneData.pVal[35] = 100;
             owner.currentToneData.effectToneData.pVal[40] = 1;
 
-            Random rnd = new Random();
+            Random rnd = random;
             for (Int32 i = 11; i <= 20; i++)
             {
                 Org[i] = owner.currentToneData.effectToneData.pVal[i];
@@ -553,7 +553,7 @@ namespace aFrameEdit
             owner.currentToneData.effectToneData.pVal[35] = 100;
             owner.currentToneData.effectToneData.pVal[40] = 1;
 
-            Random rnd = new Random();
+            Random rnd = random;
             for (Int32 i = 21; i <= 30; i++)
             {
                 Org[i] = owner.currentToneData.effectToneData.pVal[i];
@@ -572,7 +572,7 @@ namespace aFrameEdit
             owner.currentToneData.effectToneData.pVal[35] = 100;
             owner.currentToneData.effectToneData.pVal[40] = 1;
 
-            Random rnd = new Random();
+            Random rnd = random;
             for (Int32 i = 31; i <= 32; i++)
             {
                 Org[i] = owner.currentToneData.effectToneData.pVal[i];

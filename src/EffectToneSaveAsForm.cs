@@ -47,8 +47,8 @@ namespace aFrameEdit
 			}
 		    else{
 				// Prefixed input is limited to 16 characters in total, the same length a
-				// 12-character bare name reaches after its prefix.
-				if( selectName.Length > 16 ){
+				// 12-character bare name reaches after its prefix, and to 12 after the colon.
+				if( selectName.Length > 16 || selectName.Length - selectName.IndexOf(':') - 1 > 12 ){
                     MessageBox.Show("Name length is longger.\nInput within 16 characters include tone number.");
                     return;
 				}
@@ -60,6 +60,8 @@ namespace aFrameEdit
 				 	setName = setName + pname[pindex] + ":";
 				}
 				setName = setName + pname[pname.Length-1];
+				// The prefix is the slot's own, whatever was typed before the colon.
+				selectName = "E"+(selectToneIndex+1).ToString("00") + ":" + setName;
 			}
 
             // The display name keeps the prefix while the tone data gets the name without it; both

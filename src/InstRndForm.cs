@@ -12,6 +12,8 @@ namespace aFrameEdit
     public class InstRndForm : Form
     {
         private const double masterHz = 440;
+        // One generator for every draw: generators made in quick succession share a clock seed.
+        private static readonly Random random = new Random();
         private const int SEL_MAIN_PRM = 0;
         private const int SEL_SUB_PRM = 1;
         private const int SEL_XTRA_PRM = 2;
@@ -76,7 +78,7 @@ namespace aFrameEdit
 
         private void randParamLinerSR(int idx, short rate)// min max
         {
-            Random r1 = new Random();
+            Random r1 = random;
             MainForm ownerForm = (MainForm)Owner;
             this.Org[idx] = ownerForm.currentToneData.instToneData.pVal[idx];
             // ATDA min/maxで規定される値域の値をランダム化する
@@ -92,7 +94,7 @@ namespace aFrameEdit
 
         private void randParamFreqSR(int idx, short rate)// 12 - 127 note
         {
-            Random r1 = new Random();
+            Random r1 = random;
             MainForm ownerForm = (MainForm)Owner;
             this.Org[idx] = ownerForm.currentToneData.instToneData.pVal[idx];
             int note = ((r1.Next(RAND_MAX) % 116) + 12);// [12 - 127]
@@ -127,7 +129,7 @@ namespace aFrameEdit
 
         private void randParamRatioSR(int idx, short rate)
         {
-            Random r1 = new Random();
+            Random r1 = random;
             Int32 note;
             MainForm ownerForm = (MainForm)Owner;
             this.Org[idx] = ownerForm.currentToneData.instToneData.pVal[idx];
@@ -154,7 +156,7 @@ namespace aFrameEdit
 
         private void randParamDcay3000SR(int idx, short rate)
         {
-            Random r1 = new Random();
+            Random r1 = random;
             MainForm ownerForm = (MainForm)Owner;
             this.Org[idx] = ownerForm.currentToneData.instToneData.pVal[idx];
             int note = ((r1.Next(RAND_MAX) % 107) + 1);		// 1 - 107
@@ -169,7 +171,7 @@ namespace aFrameEdit
 
         private void randParamDcay999SR(int idx, short rate)
         {
-            Random r1 = new Random();
+            Random r1 = random;
             MainForm ownerForm = (MainForm)Owner;
             this.Org[idx] = ownerForm.currentToneData.instToneData.pVal[idx];
             int note = ((r1.Next(RAND_MAX) % 88) + 1);		// 1 - 88
@@ -183,7 +185,7 @@ namespace aFrameEdit
 
         private void randParamLiner100SR(int idx, short rate)
         {
-            Random r1 = new Random();
+            Random r1 = random;
             MainForm ownerForm = (MainForm)Owner;
             this.Org[idx] = ownerForm.currentToneData.instToneData.pVal[idx];
             // Random value in 0 - 100 inclusive, then the same linear blend.
@@ -193,7 +195,7 @@ namespace aFrameEdit
 
         private void randParamTypeSR(int idx, short rate)// min max
         {
-            Random r1 = new Random();
+            Random r1 = random;
             MainForm ownerForm = (MainForm)Owner;
             this.Org[idx] = ownerForm.currentToneData.instToneData.pVal[idx];
             int amt = ownerForm.atdaMaxValArray[idx] - ownerForm.atdaMinValArray[idx] + 1;
@@ -205,7 +207,7 @@ namespace aFrameEdit
 
         private void randParamScaleSR(int idx, short rate)// min max
         {
-            Random r1 = new Random();
+            Random r1 = random;
             MainForm ownerForm = (MainForm)Owner;
             this.Org[idx] = ownerForm.currentToneData.instToneData.pVal[idx];
             short min = (short)(r1.Next(RAND_MAX) % SCALE_NUM);// 0 - 29
@@ -295,7 +297,7 @@ namespace aFrameEdit
 
         private void randParamSub()
         {
-            Random r1 = new Random();
+            Random r1 = random;
             MainForm ownerForm = (MainForm)Owner;
             short rate = (short)this.numericUpDown_Rate.Value;
             for (int pIdx = 12; pIdx <= 25; ++pIdx)
@@ -359,7 +361,7 @@ namespace aFrameEdit
 
         private void randParamXtra()
         {
-            Random r1 = new Random();
+            Random r1 = random;
             MainForm ownerForm = (MainForm)Owner;
             short rate = (short)this.numericUpDown_Rate.Value;
             for (int pIdx = 26; pIdx <= 37; ++pIdx)

@@ -48,8 +48,9 @@ namespace aFrameEdit
             }
             else //コロンで分割したとき
             {
-                // 16 is 12 name characters plus the 4-character "Ixx:" prefix.
-                if (source.Length > 16)
+                // 16 is 12 name characters plus the 4-character "Ixx:" prefix; the name after the
+                // first colon may not pass 12 either.
+                if (source.Length > 16 || source.Length - source.IndexOf(':') - 1 > 12)
                 {
                     MessageBox.Show("Name length is longger.\nInput within 16 characters include tone number.");
                     return;
@@ -62,6 +63,8 @@ namespace aFrameEdit
                     toneName = toneName + result[i] + ":";
                 }
                 toneName += result[result.Length - 1];
+                // The prefix is the slot's own, whatever was typed before the colon.
+                source = "I" + (selectToneIndex + 1).ToString("00") + ":" + toneName;
 
             }
 

@@ -857,12 +857,12 @@ namespace aFrameEdit
                 case ((int)(Effect_Param_Table.MtAmbType)):
                     {
                         int getted = currentToneData.instToneData.pVal[tag];
-                        // Picking mode 1 switches to the negative form: the stored low byte L
-                        // becomes -L. Other modes pack (idx << 8) | index. Example: stored -4 with
+                        // Picking mode 1 switches to the negative form: the stored low byte L, or
+                        // a stored -L, becomes -L. Other modes pack (idx << 8) | index. Example: stored -4 with
                         // idx 2 gives 0x0204.
                         if (idx == 1)
                         {
-                            ushort displayVal = (ushort)((ushort)(getted) & 0xff);
+                            ushort displayVal = (ushort)((ushort)(getted < 0 ? 0 - getted : getted) & 0xff);
                             ret = 0 - displayVal;
                         }
                         else
@@ -980,13 +980,13 @@ namespace aFrameEdit
             //取得した文字列から取得する
             foreach (ManagementObject port in device.GetInstances())
             {
-                // The caption text before the first "(" is the dictionary key. Two ports with the
-                // same caption text make Add throw.
+                // The caption text before the first "(" is the dictionary key. Of two ports with the
+                // same caption text, the later one is kept.
                 string caption = ((string)port.GetPropertyValue("Caption")).Split('(')[0];
                 string deviceId = (string)port.GetPropertyValue("DeviceID");
 
                 //Dic(Keyname(Caption), deviceID) 
-                portDic.Add(caption, deviceId);
+                portDic[caption] = deviceId;
             }
 
             // BIのCOM PORTが接続されている場合は
@@ -1078,6 +1078,9 @@ namespace aFrameEdit
                             }
                         }) { IsBackground = true }.Start();
                     }
+
+                    // Set before Open: a failed Open must not attach the handler again.
+                    is1st = true;
                 }
 
                 //Open
@@ -1085,8 +1088,6 @@ namespace aFrameEdit
                 {
                     // ポートを開く
                     serialPort_aFrame.Open();
-
-                    is1st = true;
                 }
 
                 isSerialConnected = true;
@@ -1108,20 +1109,23 @@ namespace aFrameEdit
             {
                 //受け取ったのがAscii ->  UTF8に変換 + Bin
                 byte[] rcvData = new byte[serialPort_aFrame.BytesToRead];
-                // This runs on the serial port's worker thread, not the UI thread, and shares
-                // serialRcvBin and the flags with the UI code without locking.
+                // This runs on the serial port's worker thread, not the UI thread: the buffers are
+                // shared with the UI code under serialRcvLock.
                 int readLen = serialPort_aFrame.Read(rcvData, 0, rcvData.GetLength(0));
 
-                //データを格納していく
-                serialRcvBin.AddRange(rcvData);
-                // The string holds only the latest chunk, while the byte list grows across events.
-                // A multibyte UTF-8 character split across two reads is decoded wrongly.
-                serialRcvStr = System.Text.Encoding.UTF8.GetString(rcvData);
-
-                //汎用空白でないときだけ
-                if (serialRcvStr != "")
+                lock (serialRcvLock)
                 {
-                    isSerialRcved = true;
+                    //データを格納していく
+                    serialRcvBin.AddRange(rcvData);
+                    // The string, like the byte list, grows across events until a reader takes
+                    // it. A multibyte UTF-8 character split across two reads is decoded wrongly.
+                    serialRcvStr += System.Text.Encoding.UTF8.GetString(rcvData);
+
+                    //汎用空白でないときだけ
+                    if (serialRcvStr != "")
+                    {
+                        isSerialRcved = true;
+                    }
                 }
 
 
@@ -1140,16 +1144,19 @@ namespace aFrameEdit
         /// <returns>格納した長さ</returns>
         private int getBinaryfromRcvBin(ref List<byte> bin)
         {
-            int count = serialRcvBin.Count;
-            if (serialRcvBin.Count > 0)
+            lock (serialRcvLock)
             {
-                bin.AddRange(serialRcvBin);
-                // Moves all the buffered bytes into bin and clears them. Returns the count moved,
-                // 0 when nothing was buffered.
-                serialRcvBin.Clear();
-            }
+                int count = serialRcvBin.Count;
+                if (serialRcvBin.Count > 0)
+                {
+                    bin.AddRange(serialRcvBin);
+                    // Moves all the buffered bytes into bin and clears them. Returns the count moved,
+                    // 0 when nothing was buffered.
+                    serialRcvBin.Clear();
+                }
 
-            return count;
+                return count;
+            }
         }
 
         /// <summary>
@@ -1158,14 +1165,15 @@ namespace aFrameEdit
         /// <returns></returns>
         private string getStringfromRcvdStr()
         {
-            if (serialRcvStr != "")
+            string rcvStr = takeRcvdStr();
+            if (rcvStr != "")
             {
-                return serialRcvStr;
+                return rcvStr;
 
             }
             else
             {
-                // Returns null only for an empty string; serialRcvStr is null before the first
+                // Returns null only for an empty string; the string is null before the first
                 // reception, so that null passes through as well.
                 return null;
             }
@@ -1177,10 +1185,11 @@ namespace aFrameEdit
         /// <returns></returns>
         private string[] getStringArrayfromRcvdStr()
         {
-            if (serialRcvStr != "")
+            string rcvStr = takeRcvdStr();
+            if (rcvStr != "")
             {
                 // Splits on CRLF only and drops empty lines; a bare LF stays inside a line.
-                return serialRcvStr.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                return rcvStr.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
             }
             else
             {
@@ -1189,6 +1198,21 @@ namespace aFrameEdit
 
         }
 
+
+        /// <summary>
+        /// Takes the text received so far, and the flag that announced it, so that the next wait
+        /// blocks until more arrives.
+        /// </summary>
+        private string takeRcvdStr()
+        {
+            lock (serialRcvLock)
+            {
+                string rcvStr = serialRcvStr;
+                serialRcvStr = "";
+                isSerialRcved = false;
+                return rcvStr;
+            }
+        }
 
         /// <summary>
         /// 通信ポートきる
@@ -1225,7 +1249,12 @@ namespace aFrameEdit
             try
             {
                 //受信BIN初期化
-                serialRcvBin.Clear();
+                lock (serialRcvLock)
+                {
+                    serialRcvBin.Clear();
+                    serialRcvStr = "";
+                    isSerialRcved = false;
+                }
 
                 //送信
                 serialPort_aFrame.Write(data);
@@ -1243,7 +1272,12 @@ namespace aFrameEdit
             try
             {
                 //受信BIN初期化
-                serialRcvBin.Clear();
+                lock (serialRcvLock)
+                {
+                    serialRcvBin.Clear();
+                    serialRcvStr = "";
+                    isSerialRcved = false;
+                }
 
                 //送信
                 serialPort_aFrame.Write(binData, 0, binData.Length);
@@ -1550,8 +1584,7 @@ namespace aFrameEdit
                     break;
                 case (int)AFRAME_ALGO_NUM.ALGO_REVERB:
 
-                    // Reverb is the only branch that also raises pNum, to 23; the other effect
-                    // branches append defaults but leave pNum at the count that was read.
+                    // Each effect branch appends the defaults and raises pNum to the full count.
                     if (pNum < strevPrmNum)
                     {
                         pNum = strevPrmNum;
@@ -1566,6 +1599,7 @@ namespace aFrameEdit
                     // values.
                     if (pNum < stdelayPrmNum)
                     {
+                        pNum = stdelayPrmNum;
                         addAmbienceDefaultParam();
                         addCompDefaultParam();
                     }
@@ -1574,6 +1608,7 @@ namespace aFrameEdit
                 case (int)AFRAME_ALGO_NUM.ALGO_CHORUS:
                     if (pNum < stchoPrmNum)
                     {
+                        pNum = stchoPrmNum;
                         addAmbienceDefaultParam();
                         addCompDefaultParam();
                     }
@@ -1582,6 +1617,7 @@ namespace aFrameEdit
                 case (int)AFRAME_ALGO_NUM.ALGO_FLANGER:
                     if (pNum < stflgPrmNum)
                     {
+                        pNum = stflgPrmNum;
                         addAmbienceDefaultParam();
                         addCompDefaultParam();
                     }
@@ -1589,6 +1625,7 @@ namespace aFrameEdit
                 case (int)AFRAME_ALGO_NUM.ALGO_PHASER:
                     if (pNum < stphsPrmNum)
                     {
+                        pNum = stphsPrmNum;
                         addAmbienceDefaultParam();
                         addCompDefaultParam();
                     }
@@ -1596,6 +1633,7 @@ namespace aFrameEdit
                 case (int)AFRAME_ALGO_NUM.ALGO_WAH:
                     if (pNum < stwahPrmNum)
                     {
+                        pNum = stwahPrmNum;
                         addAmbienceDefaultParam();
                         addCompDefaultParam();
                     }
@@ -1603,6 +1641,7 @@ namespace aFrameEdit
                 case (int)AFRAME_ALGO_NUM.ALGO_MULTI_DELAY:
                     if (pNum < mtdelayPrmNum)
                     {
+                        pNum = mtdelayPrmNum;
                         addAmbienceDefaultParam();
                         addCompDefaultParam();
                     }
@@ -1611,6 +1650,7 @@ namespace aFrameEdit
                 case (int)AFRAME_ALGO_NUM.ALGO_SPACE_R:
                     if (pNum < spaceRPrmNum)
                     {
+                        pNum = spaceRPrmNum;
                         addCompDefaultParam();
                     }
                     break;
@@ -1618,6 +1658,7 @@ namespace aFrameEdit
                 case (int)AFRAME_ALGO_NUM.ALGO_SPACE_Z:
                     if (pNum < spaceZPrmNum)
                     {
+                        pNum = spaceZPrmNum;
                         addCompDefaultParam();
                     }
                     break;

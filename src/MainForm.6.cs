@@ -21,7 +21,7 @@ namespace aFrameEdit
                 bool skiped = false;
 
                 // Input is upper-cased before parsing, so l10 is accepted the same as L10.
-                if (Regex.IsMatch(value, @"^[CLRclr]?[0-9]+$"))
+                if (Regex.IsMatch(value, @"^[CLRclr]?[0-9]{1,9}$"))
                 {
                     int convedValue;
                     // An unchanged value counts as skipped, so the box is simply rewritten with
@@ -69,8 +69,8 @@ namespace aFrameEdit
             // Example: L10 maps to 54, R10 maps to 74 and C0 maps to 64.
             if (text.StartsWith("C"))
             {
-                // The caller's regex allows only digits after the letter, so the split part always
-                // parses. An overflowing digit string would still throw here.
+                // The caller's regex allows only up to nine digits after the letter, so the split
+                // part always parses.
                 int tmpVal = int.Parse(text.Split('C')[1]);
                 // Only C0 is a valid center; C with any other number is rejected and the box
                 // reverts.
@@ -177,9 +177,11 @@ namespace aFrameEdit
                         // update NumericUpDown
                         changeEditBuffParam(0, index, new_cent);
                         // The flag is set again because the earlier programmatic change may
-                        // already have used up the one-time skip.
+                        // already have used up the one-time skip; it is dropped if the same note
+                        // left the box unchanged and raised no event.
                         instValueChangedEventOnceSkiped = true;
                         InstNumericArray[controlArrayIndex].Value = new_cent;
+                        instValueChangedEventOnceSkiped = false;
                         // Text color handling
                         InstNameLabelArray[index].ForeColor = Color.Yellow;
                         currentToneData.instToneData.pVal[index] = new_cent;
@@ -222,7 +224,7 @@ namespace aFrameEdit
                 int index = Int32.Parse((String)((TextBox)sender).Tag);
                 int controlArrayIndex = instUITable[index].UIArrayIndex;
                 string value = ((TextBox)sender).Text;
-                if (Regex.IsMatch(value, @"^[+-]?[0-9]+$"))
+                if (Regex.IsMatch(value, @"^[+-]?[0-9]{1,9}$"))
                 {
                     int cent = currentToneData.instToneData.pVal[index];
                     // Same rounding as the note field, so the cent box and the note box always
@@ -284,13 +286,13 @@ namespace aFrameEdit
             {
                 int index = Int32.Parse((String)((TextBox)sender).Tag);
                 int controlArrayIndex = instUITable[index].UIArrayIndex;
-                string value = ((TextBox)sender).Text;
+                string value = ((TextBox)sender).Text.ToUpper();
                 bool isValid = false;
                 int newParamVal;
                 
                 // The pattern only admits an optional sign and digits, so Double.Parse always
                 // succeeds on it.
-                if (Regex.IsMatch(value, @"^[+-]?[0-9]+([0-9]+)?$"))
+                if (Regex.IsMatch(value, @"^[+-]?[0-9]{1,9}$"))
                 {
                     decimal newVal = (decimal)Double.Parse(value);
                    
@@ -377,11 +379,11 @@ namespace aFrameEdit
                 string value = ((TextBox)sender).Text;
                 bool isSkiped = false;
 
-                // Type 2 is always numeric. Type 5 is numeric only while the stored value is
-                // positive; a value of zero or less falls through to the pan branch.
-                if ((valueType == 2) || ((valueType == 5) && (currentToneData.effectToneData.pVal[paramIndex] > 0)))
+                // Type 2 is always numeric. Type 5 is numeric while the stored value is in ms
+                // (zero or more); a negative (BPM) value falls through to the pan branch.
+                if ((valueType == 2) || ((valueType == 5) && (currentToneData.effectToneData.pVal[paramIndex] >= 0)))
                 {
-                    if (Regex.IsMatch(value, @"^[+-]?[0-9]+([.][0-9]+)?$"))
+                    if (Regex.IsMatch(value, @"^[+-]?[0-9]{1,7}([.][0-9]+)?$"))
                     {
                         int newParamVal = cvtEffectTextToParamVal(algoNum, paramIndex, (decimal)Double.Parse(value));
                         // Range limits depend on the active algorithm and parameter, so the same
@@ -394,6 +396,8 @@ namespace aFrameEdit
                             int newParamaValue = cvtParamaValToNumericVal(2, newParamVal);
                             effectValueChangedEventOnceSkiped = true;
                             EffectNumericArray[controlArrayIndex].Value = newParamaValue;
+                            // No event came if the box already showed that step.
+                            effectValueChangedEventOnceSkiped = false;
                             // Text color handling
                             EffectNameLabelArray[index].ForeColor = Color.Yellow;
                             currentToneData.effectToneData.pVal[paramIndex] = newParamVal;
@@ -418,7 +422,7 @@ namespace aFrameEdit
                         isSkiped = true;
                     }
                 }
-                else if (Regex.IsMatch(value, @"^[CLRclr]?[0-9]+$"))
+                else if (Regex.IsMatch(value, @"^[CLRclr]?[0-9]{1,9}$"))
                 {
                     int newParamVal;
                     if (getToneParamPanValue(value.ToUpper(), out newParamVal) && (newParamVal != currentToneData.effectToneData.pVal[paramIndex]))

@@ -83,6 +83,9 @@ namespace aFrameEdit
 						return;
 					}
 				}
+				else {
+					return;
+				}
 			}
 			else {
 				MessageBox.Show("It is not supported\r\nin this version");
@@ -802,7 +805,7 @@ namespace aFrameEdit
 						((NumericUpDown)sender).Value = (decimal)getEffectNumericUDValue(algo, efectParamTableIdx, paramVal);
 					}
 				} else {
-					if(valType == 2 || valType == 4 || (valType == 5 && prevVal > 0)) {
+					if(valType == 2 || valType == 4 || (valType == 5 && prevVal >= 0)) {
 						string effectValueString = getEffectValString(algo, efectParamTableIdx, paramVal);
 						EffectTextBoxArray[effectUITableIdx].Text = effectValueString;
 					}
@@ -1082,7 +1085,7 @@ namespace aFrameEdit
 				// テキストエリアにいれた値
 				string str = ((TextBox)sender).Text;
 
-				if(Regex.IsMatch(str, "^[+-]?[0-9]+([.][0-9]+)?$")) {
+				if(Regex.IsMatch(str, "^[+-]?[0-9]{1,7}([.][0-9]+)?$")) {
 					int value = cvtAtdaTextToParamVal(instUITableIdx, (decimal)(Double.Parse(str)));
 					if(checkParamRange(atdaMinValArray[instUITableIdx], atdaMaxValArray[instUITableIdx], value)
 						&& value != currentToneData.instToneData.pVal[instUITableIdx]) {
@@ -1096,6 +1099,8 @@ namespace aFrameEdit
 						int udValue = cvtParamaValToNumericVal(2, value);
 						instValueChangedEventOnceSkiped = true;
 						InstNumericArray[uiArrayIdx].Value = udValue;
+						// No event came if the box already showed that step.
+						instValueChangedEventOnceSkiped = false;
 
 						// 音色パラメータ名変更ハイライト
 						InstNameLabelArray[instUITableIdx].ForeColor = Color.Yellow;

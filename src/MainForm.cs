@@ -206,6 +206,7 @@ namespace aFrameEdit
         /// </summary>
         private string serialRcvStr;
         private List<byte> serialRcvBin;
+        private readonly object serialRcvLock = new object();
         private bool isSerialTimerout;
         /// <summary>
         /// Volatile because the SerialPort DataReceived event runs on a secondary thread while the

@@ -377,8 +377,8 @@ namespace aFrameEdit
         }
 
         /// <summary>
-        /// Gives the numeric-field value for an ATDA parameter. Index 4 is scaled by 0.1, and
-        /// indexes 5, 17, 71 and 72 by 0.01.
+        /// Gives the numeric-field value for an ATDA parameter. Index 4 is scaled by 0.1, indexes
+        /// 5 and 17 by 0.01, and 71 and 72 by -0.01.
         /// </summary>
         public double getAtdaNumericUDValue(int paramIdx, int value)
         {
@@ -393,10 +393,10 @@ namespace aFrameEdit
                     retVal = ((double)value) * 0.01;
                     break;
                 // Index 71 and 72 are stored negated, as getAtdaValueString and
-                // cvtAtdaTextToParamVal show, but no sign flip happens here.
+                // cvtAtdaTextToParamVal show.
                 case 71:
                 case 72:
-                    retVal = ((double)value) * 0.01;
+                    retVal = ((double)value) * -0.01;
                     break;
                 default:
                     retVal = (double)value;

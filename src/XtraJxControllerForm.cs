@@ -207,8 +207,10 @@ namespace aFrameEdit {
 
                             // Remember the exact stored Hz value so arrow-button steps in the
                             // ValueChanged handler convert from it instead of from the rounded
-                            // display value, avoiding drift on repeated steps.
-                            this.xtraJxPreVal[uiindex] = paramValue;
+                            // display value, avoiding drift on repeated steps. The precise value
+                            // of the last step is kept while it still rounds to the stored one.
+                            if ((int)(this.xtraJxPreVal[uiindex] + 0.5) != paramValue)
+                                this.xtraJxPreVal[uiindex] = paramValue;
                             this.xtraJxNumericArray[uiindex].Value = (decimal)numericVal;
                         }
                     }else{ //JxMR
@@ -240,7 +242,8 @@ namespace aFrameEdit {
                             this.xtraJxNumericArray[uiindex].Minimum = 0x1;
                             this.xtraJxNumericArray[uiindex].Maximum = (decimal)0x3100;
 
-                            this.xtraJxPreVal[uiindex] = paramValue;
+                            if ((int)(this.xtraJxPreVal[uiindex] + 0.5) != paramValue)
+                                this.xtraJxPreVal[uiindex] = paramValue;
                             this.xtraJxNumericArray[uiindex].Value = (decimal)numericVal;
                         }
                     }
@@ -396,7 +399,7 @@ namespace aFrameEdit {
 
                 string inputStr = ((System.Windows.Forms.TextBox)sender).Text;
                 //Check input
-                if (Regex.IsMatch(inputStr, @"^[+-]?[0-9]+([.][0-9]+)?$")) {
+                if (Regex.IsMatch(inputStr, @"^[+-]?[0-9]{1,7}([.][0-9]+)?$")) {
                     int newParamVal = parent.cvtAtdaTextToParamVal(tagNum,(decimal)double.Parse(inputStr));
                     if (parent.checkParamRange(-1000, -10,newParamVal) && (newParamVal != parent.currentToneData.instToneData.pVal[tagNum])) {
                         parent.changeEditBuffParam(0,tagNum,newParamVal);
@@ -405,9 +408,11 @@ namespace aFrameEdit {
                         //Change NumericUpDown
                         int newDispVal = parent.cvtParamaValToNumericVal(ValTypePowTbl,newParamVal * -1);
                         // Sets the up-down box to match without its ValueChanged handler sending
-                        // the parameter a second time.
+                        // the parameter a second time; the skip is dropped if the box already
+                        // showed that value and raised no event.
                         this.xtraJxValueChangedEventOnceSkiped = true;
                         this.xtraJxNumericArray[arrayNum].Value = (decimal)newDispVal;
+                        this.xtraJxValueChangedEventOnceSkiped = false;
                         this.xtraJxLabelArray[arrayNum].ForeColor = Color.Yellow;
 
                         parent.currentToneData.instToneData.pVal[tagNum] = newParamVal;

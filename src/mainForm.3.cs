@@ -111,8 +111,8 @@ namespace aFrameEdit {
             // num 12 with lcd set sends "aFE2:1,12,1".
             this.writeData(command);
 
-            // The reply is checked only when waitAndGetLines returns 0. For any other result this
-            // method still returns 0.
+            // The reply is checked only when waitAndGetLines returns 0. For any other result the
+            // change counts as not accepted.
             if(this.waitAndGetLines(ref ansArray) == 0)
             {
                 // The first reply line must be an integer, since int.Parse throws on anything
@@ -121,6 +121,10 @@ namespace aFrameEdit {
                     // 書き換えられなかった
                     return -1;
                 }
+            }
+            else
+            {
+                return -1;
             }
             #endregion
             return 0;
@@ -232,8 +236,10 @@ namespace aFrameEdit {
                      // Frequency values are not written as plain text. The raw value is kept per
                      // parameter index instead. A peak-frequency value counts as a frequency only
                      // when its converted numeric value is 0 or more; when it is negative it gets
-                     // plain text here and is shown as note and cents by adjCentDispPatch.
-                     instFreqTypePreVal[ii] = paramVal;
+                     // plain text here and is shown as note and cents by adjCentDispPatch. The
+                     // precise value of the last step is kept while it still rounds to this one.
+                     if(!instFreqTypePreVal.ContainsKey(ii) || (int)(instFreqTypePreVal[ii] + 0.5) != paramVal)
+                        instFreqTypePreVal[ii] = paramVal;
                   }else{
                      // Text plain > set
                      setInstTextField(ii,

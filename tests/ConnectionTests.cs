@@ -36,6 +36,18 @@ namespace aFrameEdit.Tests
         }
 
         [Fact]
+        public void TwoBridgesWithOneCaptionStillOfferConnect()
+        {
+            using (var s = new EditorSession(connect: false))
+            {
+                string dir = System.Environment.GetEnvironmentVariable("WIN32_SERIALPORT_DIR");
+                System.IO.File.Copy(System.IO.Path.Combine(dir, "instrument"), System.IO.Path.Combine(dir, "second"));
+                s.Call("InitComPort");
+                Assert.True(s.Tool("toolStripButton_Con").Enabled);
+            }
+        }
+
+        [Fact]
         public void ConnectShowsTheInstrumentsVersionNamesSlotAndBuffers()
         {
             using (var s = new EditorSession())
@@ -114,6 +126,22 @@ namespace aFrameEdit.Tests
                 Assert.Equal(-1, s.WaitReply(lines));
                 Assert.InRange(watch.ElapsedMilliseconds, 4000, 8000);
                 Assert.Equal("0", lines.Single());
+            }
+        }
+
+        [Fact]
+        public void AReplyInTwoPiecesIsReadWhole()
+        {
+            using (var s = new EditorSession())
+            {
+                var port = s.Field<System.IO.Ports.SerialPort>("serialPort_aFrame");
+                s.Call("writeData", "aFG0\r\n");
+                System.Threading.Thread.Sleep(300);
+                port.Write("aFG1\r\n");
+                System.Threading.Thread.Sleep(300);
+                var lines = new List<string>();
+                Assert.Equal(0, s.WaitReply(lines));
+                Assert.Equal(new[] { "1.00-STANDIN", "9" }, lines);
             }
         }
 

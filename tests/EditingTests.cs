@@ -69,6 +69,12 @@ namespace aFrameEdit.Tests
                 Assert.Equal(System.Drawing.Color.Yellow, InstLabel(s, 6).ForeColor);
                 Assert.True(s.Ctl<Button>("button_inst_save").Enabled);
                 Assert.True(s.Ctl<Button>("button_inst_original").Enabled);
+                // Center LPF steps up the power table from a typed 20 Hz, without drift.
+                var lpf = s.Ctl<NumericUpDown>("numericUpDown_Center_LPF");
+                EditorSession.Press(lpf, Keys.Return);
+                lpf.Value = 20;
+                for (int i = 0; i < 10; i++) lpf.UpButton();
+                Assert.Equal(36, s.Inst.pVal[44]);
                 // Main HFD shows hundredths: -0.5 is -50 on the instrument.
                 s.Ctl<NumericUpDown>("numericUpDown_Main_HFD").Value = -0.5m;
                 EditorSession.Choose(s.Ctl<ComboBox>("comboBox_Main_Ovt"), 3);
@@ -141,6 +147,7 @@ namespace aFrameEdit.Tests
                 Assert.Same(s.Field<System.Drawing.Bitmap[]>("instSCModeImageNameList")[7], s.Ctl<PictureBox>("pictureBox_XtraSC").Image);
                 sc.Value = aFEParam.INST_SC_MODE_STATIC;
                 Assert.Equal(-6, s.ReadBack(0).pVal[77]);
+                Assert.Equal(-6, s.Form.getInstComboBoxParamValue_Mode(77, 1));
                 Assert.Same(s.Field<System.Drawing.Bitmap[]>("instSCModeImageNameList")[1], s.Ctl<PictureBox>("pictureBox_XtraSC").Image);
             }
         }
@@ -420,6 +427,17 @@ namespace aFrameEdit.Tests
                 var form = Application.OpenForms.OfType<XtraJxControllerForm>().Single();
                 var carrier = EditorSession.Find<NumericUpDown>(form, "numericUpDown_Xtra_JxCarLev");
                 Assert.Equal(100m, carrier.Value);
+                // Up steps in Hz follow the power table from a typed 16 Hz, without drift.
+                var fr = EditorSession.Find<NumericUpDown>(form, "numericUpDown_Xtra_JxFR");
+                EditorSession.Press(fr, Keys.Enter);
+                fr.Value = 16;
+                for (int i = 0; i < 10; i++) fr.UpButton();
+                Assert.Equal(28, s.ReadBack(0).pVal[71]);
+                // A typed ratio on the box's present step leaves the next change its event.
+                var ratio = EditorSession.Find<TextBox>(form, "textBox_JxMR_Ratio");
+                ratio.Text = "0.41";
+                EditorSession.Press(ratio, Keys.Enter);
+                Assert.Equal(-41, s.ReadBack(0).pVal[72]);
                 carrier.Value = 80;
                 Assert.Equal(80, s.ReadBack(0).pVal[74]);
                 Assert.True(s.Form.isToneInstEdited);

@@ -25,6 +25,30 @@ namespace aFrameEdit.Tests
             }
         }
 
+        [Fact]
+        public void AnOlderEffectPatchIsSavedWithItsDefaultsInItsOwnSlot()
+        {
+            // An older Delay patch: 16 values, before the ambience and compressor ones.
+            var older = new ProjectToneData { algo = 2, name = "Old Delay", pNum = 16, pVal = Enumerable.Range(1, 16).ToList() };
+            var next = new ProjectToneData { algo = 1, name = "Next", pNum = 23, pVal = new int[23].ToList() };
+            byte[] image = new byte[32768];
+            foreach (var tone in new[] { older, next })
+            {
+                var patch = new System.Collections.Generic.List<byte>();
+                tone.getPatchData(ref patch);
+                patch.CopyTo(image, tone == older ? 15360 : 15360 + 192);
+            }
+            var loaded = new ProjectToneDataList();
+            loaded.setToneData(image);
+            byte[] saved = loaded.getToneData();
+            Assert.Equal(30720, saved.Length);
+            var reloaded = new ProjectToneDataList();
+            reloaded.setToneData(saved);
+            Assert.Equal(26, reloaded.EffectToneDataList[0].pVal.Count);
+            Assert.Equal(70, reloaded.EffectToneDataList[0].pVal[17]);
+            Assert.Equal("Next", reloaded.EffectToneDataList[1].name);
+        }
+
         static string SavedProject()
         {
             string file = Path.GetTempFileName();

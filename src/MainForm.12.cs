@@ -858,8 +858,8 @@ namespace aFrameEdit
                     {
                         int getted = currentToneData.instToneData.pVal[tag];
                         // Picking mode 1 switches to the negative form: the stored low byte L, or
-                        // a stored -L, becomes -L. Other modes pack (idx << 8) | index. Example: stored -4 with
-                        // idx 2 gives 0x0204.
+                        // a stored -L, becomes -L. Other modes pack (idx << 8) | index. Example:
+                        // stored -4 with idx 2 gives 0x0204.
                         if (idx == 1)
                         {
                             ushort displayVal = (ushort)((ushort)(getted < 0 ? 0 - getted : getted) & 0xff);

@@ -954,7 +954,7 @@ namespace aFrameEdit
 			this.label_Xtra_Pan.Location = new System.Drawing.Point(82, 518);
 			this.label_Xtra_Pan.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.label_Xtra_Pan.Name = "label_Xtra_Pan";
-            this.label_Xtra_Pan.Size = new System.Drawing.Size(indexXtraType, 12);
+            this.label_Xtra_Pan.Size = new System.Drawing.Size(27, 12);
 			this.label_Xtra_Pan.TabIndex = 1076;
 			this.label_Xtra_Pan.Text = "Pan";
 			// 
@@ -979,7 +979,7 @@ namespace aFrameEdit
 			this.label_Xtra_Snd_now.Location = new System.Drawing.Point(91, 636);
 			this.label_Xtra_Snd_now.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.label_Xtra_Snd_now.Name = "label_Xtra_Snd_now";
-            this.label_Xtra_Snd_now.Size = new System.Drawing.Size(numberOfPSC, 12);
+            this.label_Xtra_Snd_now.Size = new System.Drawing.Size(26, 12);
 			this.label_Xtra_Snd_now.TabIndex = 1085;
 			this.label_Xtra_Snd_now.Text = "xxx";
 			// 
@@ -1001,7 +1001,7 @@ namespace aFrameEdit
 			this.label_Xtra_Snd_max.Location = new System.Drawing.Point(93, 590);
 			this.label_Xtra_Snd_max.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.label_Xtra_Snd_max.Name = "label_Xtra_Snd_max";
-			this.label_Xtra_Snd_max.Size = new System.Drawing.Size(numberOfPSC, 11);
+			this.label_Xtra_Snd_max.Size = new System.Drawing.Size(26, 11);
 			this.label_Xtra_Snd_max.TabIndex = 1084;
 			this.label_Xtra_Snd_max.Text = "max";
 			// 
@@ -1012,7 +1012,7 @@ namespace aFrameEdit
 			this.label_Xtra_Lev_now.Location = new System.Drawing.Point(29, 636);
 			this.label_Xtra_Lev_now.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.label_Xtra_Lev_now.Name = "label_Xtra_Lev_now";
-            this.label_Xtra_Lev_now.Size = new System.Drawing.Size(numberOfPSC, 12);
+            this.label_Xtra_Lev_now.Size = new System.Drawing.Size(26, 12);
 			this.label_Xtra_Lev_now.TabIndex = 1081;
 			this.label_Xtra_Lev_now.Text = "xxx";
 			// 
@@ -1034,7 +1034,7 @@ namespace aFrameEdit
 			this.label_Xtra_Snd.Location = new System.Drawing.Point(116, 573);
 			this.label_Xtra_Snd.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.label_Xtra_Snd.Name = "label_Xtra_Snd";
-            this.label_Xtra_Snd.Size = new System.Drawing.Size(indexXtraType, 12);
+            this.label_Xtra_Snd.Size = new System.Drawing.Size(27, 12);
 			this.label_Xtra_Snd.TabIndex = 1083;
 			this.label_Xtra_Snd.Text = "Snd";
 			// 
@@ -1045,7 +1045,7 @@ namespace aFrameEdit
 			this.label_Xtra_Lev_max.Location = new System.Drawing.Point(33, 590);
 			this.label_Xtra_Lev_max.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.label_Xtra_Lev_max.Name = "label_Xtra_Lev_max";
-			this.label_Xtra_Lev_max.Size = new System.Drawing.Size(numberOfPSC, 11);
+			this.label_Xtra_Lev_max.Size = new System.Drawing.Size(26, 11);
 			this.label_Xtra_Lev_max.TabIndex = 1080;
 			this.label_Xtra_Lev_max.Text = "max";
 			// 
@@ -1056,7 +1056,7 @@ namespace aFrameEdit
 			this.label_Xtra_Lev.Location = new System.Drawing.Point(58, 573);
 			this.label_Xtra_Lev.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.label_Xtra_Lev.Name = "label_Xtra_Lev";
-            this.label_Xtra_Lev.Size = new System.Drawing.Size(numberOfPSC, 12);
+            this.label_Xtra_Lev.Size = new System.Drawing.Size(26, 12);
 			this.label_Xtra_Lev.TabIndex = 1079;
 			this.label_Xtra_Lev.Text = "Lev";
 			// 
@@ -1097,7 +1097,7 @@ namespace aFrameEdit
 			// 
 			// trackBar_Xtra_Pan
 			// 
-            this.trackBar_Xtra_Pan.Location = new System.Drawing.Point(indexXtraDTap, 548);
+            this.trackBar_Xtra_Pan.Location = new System.Drawing.Point(37, 548);
 			this.trackBar_Xtra_Pan.Maximum = 127;
 			this.trackBar_Xtra_Pan.Minimum = 1;
 			this.trackBar_Xtra_Pan.Name = "trackBar_Xtra_Pan";

@@ -12,7 +12,7 @@ namespace aFrameEdit
 		private void InitializeComponentPart3() {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 			this.label_effect_unit_0.Name = "label_effect_unit_0";
-			this.label_effect_unit_0.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+			this.label_effect_unit_0.Size = new System.Drawing.Size(26, 12);
 			this.label_effect_unit_0.TabIndex = 1172;
 			this.label_effect_unit_0.Text = "xxx";
 			// 
@@ -89,7 +89,7 @@ namespace aFrameEdit
 			this.label_effect_name_15.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_15.Location = new System.Drawing.Point(5, 654);
 			this.label_effect_name_15.Name = "label_effect_name_15";
-			this.label_effect_name_15.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+			this.label_effect_name_15.Size = new System.Drawing.Size(56, 12);
 			this.label_effect_name_15.TabIndex = 1201;
 			this.label_effect_name_15.Text = "Effect15";
 			// 
@@ -99,7 +99,7 @@ namespace aFrameEdit
 			this.label_effect_name_14.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_14.Location = new System.Drawing.Point(5, 624);
 			this.label_effect_name_14.Name = "label_effect_name_14";
-			this.label_effect_name_14.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+			this.label_effect_name_14.Size = new System.Drawing.Size(56, 12);
 			this.label_effect_name_14.TabIndex = 1199;
 			this.label_effect_name_14.Text = "Effect14";
 			// 
@@ -109,7 +109,7 @@ namespace aFrameEdit
 			this.label_effect_name_13.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_13.Location = new System.Drawing.Point(5, 594);
 			this.label_effect_name_13.Name = "label_effect_name_13";
-			this.label_effect_name_13.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+			this.label_effect_name_13.Size = new System.Drawing.Size(56, 12);
 			this.label_effect_name_13.TabIndex = 1197;
 			this.label_effect_name_13.Text = "Effect13";
 			// 
@@ -119,7 +119,7 @@ namespace aFrameEdit
 			this.label_effect_name_12.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_12.Location = new System.Drawing.Point(5, 564);
 			this.label_effect_name_12.Name = "label_effect_name_12";
-			this.label_effect_name_12.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+			this.label_effect_name_12.Size = new System.Drawing.Size(56, 12);
 			this.label_effect_name_12.TabIndex = 1195;
 			this.label_effect_name_12.Text = "Effect12";
 			// 
@@ -129,7 +129,7 @@ namespace aFrameEdit
 			this.label_effect_name_11.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_11.Location = new System.Drawing.Point(5, 534);
 			this.label_effect_name_11.Name = "label_effect_name_11";
-			this.label_effect_name_11.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+			this.label_effect_name_11.Size = new System.Drawing.Size(56, 12);
 			this.label_effect_name_11.TabIndex = 1193;
 			this.label_effect_name_11.Text = "Effect11";
 			// 
@@ -139,7 +139,7 @@ namespace aFrameEdit
 			this.label_effect_name_10.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_10.Location = new System.Drawing.Point(5, 504);
 			this.label_effect_name_10.Name = "label_effect_name_10";
-			this.label_effect_name_10.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+			this.label_effect_name_10.Size = new System.Drawing.Size(56, 12);
 			this.label_effect_name_10.TabIndex = 1191;
 			this.label_effect_name_10.Text = "Effect10";
 			// 
@@ -149,7 +149,7 @@ namespace aFrameEdit
 			this.label_effect_name_9.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_9.Location = new System.Drawing.Point(5, 474);
 			this.label_effect_name_9.Name = "label_effect_name_9";
-			this.label_effect_name_9.Size = new System.Drawing.Size(49, CMP_DB_KNEE);
+			this.label_effect_name_9.Size = new System.Drawing.Size(49, 12);
 			this.label_effect_name_9.TabIndex = 1189;
 			this.label_effect_name_9.Text = "Effect9";
 			// 
@@ -159,7 +159,7 @@ namespace aFrameEdit
 			this.label_effect_name_8.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_8.Location = new System.Drawing.Point(5, 444);
 			this.label_effect_name_8.Name = "label_effect_name_8";
-			this.label_effect_name_8.Size = new System.Drawing.Size(49, CMP_DB_KNEE);
+			this.label_effect_name_8.Size = new System.Drawing.Size(49, 12);
 			this.label_effect_name_8.TabIndex = 1187;
 			this.label_effect_name_8.Text = "Effect8";
 			// 
@@ -169,7 +169,7 @@ namespace aFrameEdit
 			this.label_effect_name_7.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_7.Location = new System.Drawing.Point(5, 414);
 			this.label_effect_name_7.Name = "label_effect_name_7";
-			this.label_effect_name_7.Size = new System.Drawing.Size(49, CMP_DB_KNEE);
+			this.label_effect_name_7.Size = new System.Drawing.Size(49, 12);
 			this.label_effect_name_7.TabIndex = 1185;
 			this.label_effect_name_7.Text = "Effect7";
 			// 
@@ -179,7 +179,7 @@ namespace aFrameEdit
 			this.label_effect_name_6.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_6.Location = new System.Drawing.Point(5, 384);
 			this.label_effect_name_6.Name = "label_effect_name_6";
-			this.label_effect_name_6.Size = new System.Drawing.Size(49, CMP_DB_KNEE);
+			this.label_effect_name_6.Size = new System.Drawing.Size(49, 12);
 			this.label_effect_name_6.TabIndex = 1183;
 			this.label_effect_name_6.Text = "Effect6";
 			// 
@@ -189,7 +189,7 @@ namespace aFrameEdit
 			this.label_effect_name_5.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_5.Location = new System.Drawing.Point(5, 354);
 			this.label_effect_name_5.Name = "label_effect_name_5";
-			this.label_effect_name_5.Size = new System.Drawing.Size(49, CMP_DB_KNEE);
+			this.label_effect_name_5.Size = new System.Drawing.Size(49, 12);
 			this.label_effect_name_5.TabIndex = 1181;
 			this.label_effect_name_5.Text = "Effect5";
 			// 
@@ -199,7 +199,7 @@ namespace aFrameEdit
 			this.label_effect_name_4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_4.Location = new System.Drawing.Point(5, 324);
 			this.label_effect_name_4.Name = "label_effect_name_4";
-			this.label_effect_name_4.Size = new System.Drawing.Size(49, CMP_DB_KNEE);
+			this.label_effect_name_4.Size = new System.Drawing.Size(49, 12);
 			this.label_effect_name_4.TabIndex = 1179;
 			this.label_effect_name_4.Text = "Effect4";
 			// 
@@ -209,7 +209,7 @@ namespace aFrameEdit
 			this.label_effect_name_3.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_3.Location = new System.Drawing.Point(5, 294);
 			this.label_effect_name_3.Name = "label_effect_name_3";
-			this.label_effect_name_3.Size = new System.Drawing.Size(49, CMP_DB_KNEE);
+			this.label_effect_name_3.Size = new System.Drawing.Size(49, 12);
 			this.label_effect_name_3.TabIndex = 1177;
 			this.label_effect_name_3.Text = "Effect3";
 			// 
@@ -219,7 +219,7 @@ namespace aFrameEdit
 			this.label_effect_name_2.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_2.Location = new System.Drawing.Point(5, 264);
 			this.label_effect_name_2.Name = "label_effect_name_2";
-			this.label_effect_name_2.Size = new System.Drawing.Size(49, CMP_DB_KNEE);
+			this.label_effect_name_2.Size = new System.Drawing.Size(49, 12);
 			this.label_effect_name_2.TabIndex = 1175;
 			this.label_effect_name_2.Text = "Effect2";
 			// 
@@ -229,7 +229,7 @@ namespace aFrameEdit
 			this.label_effect_name_1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_1.Location = new System.Drawing.Point(5, 234);
 			this.label_effect_name_1.Name = "label_effect_name_1";
-			this.label_effect_name_1.Size = new System.Drawing.Size(49, CMP_DB_KNEE);
+			this.label_effect_name_1.Size = new System.Drawing.Size(49, 12);
 			this.label_effect_name_1.TabIndex = 1173;
 			this.label_effect_name_1.Text = "Effect1";
 			// 
@@ -239,7 +239,7 @@ namespace aFrameEdit
 			this.label_effect_name_0.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label_effect_name_0.Location = new System.Drawing.Point(5, 204);
 			this.label_effect_name_0.Name = "label_effect_name_0";
-			this.label_effect_name_0.Size = new System.Drawing.Size(49, CMP_DB_KNEE);
+			this.label_effect_name_0.Size = new System.Drawing.Size(49, 12);
 			this.label_effect_name_0.TabIndex = 1171;
 			this.label_effect_name_0.Text = "Effect0";
 			// 
@@ -653,7 +653,7 @@ namespace aFrameEdit
 			this.groupBox_ToneInfo.Controls.Add(this.button_bank_A);
 			this.groupBox_ToneInfo.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.groupBox_ToneInfo.ForeColor = System.Drawing.Color.White;
-			this.groupBox_ToneInfo.Location = new System.Drawing.Point(187, numberOfPSC);
+			this.groupBox_ToneInfo.Location = new System.Drawing.Point(187, 26);
 			this.groupBox_ToneInfo.Name = "groupBox_ToneInfo";
 			this.groupBox_ToneInfo.Size = new System.Drawing.Size(479, 93);
 			this.groupBox_ToneInfo.TabIndex = 9;
@@ -664,7 +664,7 @@ namespace aFrameEdit
 			// 
 			this.label_tone_info.BackColor = System.Drawing.Color.Black;
 			this.label_tone_info.Font = new System.Drawing.Font("MS UI Gothic", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.label_tone_info.Location = new System.Drawing.Point(64, CMP_DB_SCALE);
+			this.label_tone_info.Location = new System.Drawing.Point(64, 48);
 			this.label_tone_info.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.label_tone_info.Name = "label_tone_info";
 			this.label_tone_info.Size = new System.Drawing.Size(205, 41);
@@ -783,7 +783,7 @@ namespace aFrameEdit
 			this.toolStripButton_Discon});
 			this.toolStrip1.Location = new System.Drawing.Point(0, 0);
 			this.toolStrip1.Name = "toolStrip1";
-			this.toolStrip1.Size = new System.Drawing.Size(1322, indexXtraType);
+			this.toolStrip1.Size = new System.Drawing.Size(1322, 27);
 			this.toolStrip1.TabIndex = 0;
 			this.toolStrip1.Text = "toolStrip1";
 			// 
@@ -817,7 +817,7 @@ namespace aFrameEdit
 			this.groupBox_InputLevel.Controls.Add(this.progressBar_in_center);
 			this.groupBox_InputLevel.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.groupBox_InputLevel.ForeColor = System.Drawing.Color.White;
-			this.groupBox_InputLevel.Location = new System.Drawing.Point(7, numberOfPSC);
+			this.groupBox_InputLevel.Location = new System.Drawing.Point(7, 26);
 			this.groupBox_InputLevel.Margin = new System.Windows.Forms.Padding(2);
 			this.groupBox_InputLevel.Name = "groupBox_InputLevel";
 			this.groupBox_InputLevel.Padding = new System.Windows.Forms.Padding(2);
@@ -833,7 +833,7 @@ namespace aFrameEdit
 			this.label49.Location = new System.Drawing.Point(5, 69);
 			this.label49.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.label49.Name = "label49";
-			this.label49.Size = new System.Drawing.Size(34, CMP_DB_KNEE);
+			this.label49.Size = new System.Drawing.Size(34, 12);
 			this.label49.TabIndex = 1212;
 			this.label49.Text = "Edge";
 			// 
@@ -844,7 +844,7 @@ namespace aFrameEdit
 			this.label48.Location = new System.Drawing.Point(5, 38);
 			this.label48.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.label48.Name = "label48";
-			this.label48.Size = new System.Drawing.Size(45, CMP_DB_KNEE);
+			this.label48.Size = new System.Drawing.Size(45, 12);
 			this.label48.TabIndex = 1210;
 			this.label48.Text = "Center";
 			// 
@@ -937,7 +937,7 @@ namespace aFrameEdit
 			// 
 			this.numericUpDown_MainSC.Location = new System.Drawing.Point(138, 347);
 			this.numericUpDown_MainSC.Maximum = new decimal(new int[] {
-			CMP_DB_KNEE,
+			12,
 			0,
 			0,
 			0});

@@ -114,9 +114,8 @@ namespace aFrameEdit
 
 			double dYir1 = 1.0 - dYir;
 
-			// Integer division: an odd knee setting is truncated, e.g. CMP_KNEE_POINT=4 with knee
-			// 3 gives 6 points.
-			int nKeeDiv = CMP_KNEE_POINT * nKnee/2;
+			// CMP_KNEE_POINT (96) points per knee step, halved: knee 3 gives 144 points.
+			int nKneeDiv = CMP_KNEE_POINT * nKnee/2;
 
 
 
@@ -124,14 +123,14 @@ namespace aFrameEdit
 			nDynPy[0] = (int)(192 * dStartYp + 0.5);
 
 			int i;
-			for(i=0; i<nKeeDiv; i++){
-				double dr = (double)i / (double)nKeeDiv;
+			for(i=0; i<nKneeDiv; i++){
+				double dr = (double)i / (double)nKneeDiv;
 				// Blends a quadratic ease from slope 1 at dr=0 toward slope 1/ratio, giving a
 				// smooth bend; dr runs from 0 up to just below 1.
 				double dYpt = (dYir1*0.5*dr*(2.0-dr) + dYir*dr);
 		
-				nDynPx[1+i] = (int)(dKnXp + (double)nKeeDiv*dr + 0.5);
-				nDynPy[1+i] = (int)(dKnYp + (double)nKeeDiv*dYpt + 0.5);
+				nDynPx[1+i] = (int)(dKnXp + (double)nKneeDiv*dr + 0.5);
+				nDynPy[1+i] = (int)(dKnYp + (double)nKneeDiv*dYpt + 0.5);
 			}
 			// kneeStart
 			nDynPx[1+i] = (int)(192.0 * dKneeEd + 0.5);
@@ -142,8 +141,8 @@ namespace aFrameEdit
 			nDynPy[2+i] = (int)(192.0 * (dSlopEnd + dStartYp) + 0.5);
 
 			// Start point, knee points, knee end and right edge, so nDynPx/nDynPy must hold at
-			// least nKeeDiv+3 entries.
-			return (nKeeDiv + 3);
+			// least nKneeDiv+3 entries.
+			return (nKneeDiv + 3);
 		}
 
 		void setChartVisible(bool sw){

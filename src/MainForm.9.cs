@@ -242,7 +242,7 @@ namespace aFrameEdit
             this.label_effect_unit_17.Location = new System.Drawing.Point(377, 234);
             this.label_effect_unit_17.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_17.Name = "label_effect_unit_17";
-            this.label_effect_unit_17.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_17.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_17.TabIndex = 1273;
             this.label_effect_unit_17.Text = "xxx";
 
@@ -262,7 +262,7 @@ namespace aFrameEdit
             this.label_effect_name_25.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label_effect_name_25.Location = new System.Drawing.Point(209, 474);
             this.label_effect_name_25.Name = "label_effect_name_25";
-            this.label_effect_name_25.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+            this.label_effect_name_25.Size = new System.Drawing.Size(56, 12);
             this.label_effect_name_25.TabIndex = 1271;
             this.label_effect_name_25.Text = "Effect25";
 
@@ -296,7 +296,7 @@ namespace aFrameEdit
             this.label_effect_unit_18.Location = new System.Drawing.Point(377, 264);
             this.label_effect_unit_18.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_18.Name = "label_effect_unit_18";
-            this.label_effect_unit_18.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_18.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_18.TabIndex = 1268;
             this.label_effect_unit_18.Text = "xxx";
 
@@ -316,7 +316,7 @@ namespace aFrameEdit
             this.label_effect_unit_16.Location = new System.Drawing.Point(377, 204);
             this.label_effect_unit_16.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_16.Name = "label_effect_unit_16";
-            this.label_effect_unit_16.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_16.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_16.TabIndex = 1266;
             this.label_effect_unit_16.Text = "xxx";
 
@@ -336,7 +336,7 @@ namespace aFrameEdit
             this.label_effect_name_17.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label_effect_name_17.Location = new System.Drawing.Point(209, 234);
             this.label_effect_name_17.Name = "label_effect_name_17";
-            this.label_effect_name_17.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+            this.label_effect_name_17.Size = new System.Drawing.Size(56, 12);
             this.label_effect_name_17.TabIndex = 1264;
             this.label_effect_name_17.Text = "Effect17";
 
@@ -345,7 +345,7 @@ namespace aFrameEdit
             this.label_effect_name_16.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label_effect_name_16.Location = new System.Drawing.Point(209, 204);
             this.label_effect_name_16.Name = "label_effect_name_16";
-            this.label_effect_name_16.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+            this.label_effect_name_16.Size = new System.Drawing.Size(56, 12);
             this.label_effect_name_16.TabIndex = 1263;
             this.label_effect_name_16.Text = "Effect16";
 
@@ -355,7 +355,7 @@ namespace aFrameEdit
             this.label_effect_unit_25.Location = new System.Drawing.Point(377, 474);
             this.label_effect_unit_25.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_25.Name = "label_effect_unit_25";
-            this.label_effect_unit_25.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_25.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_25.TabIndex = 1262;
             this.label_effect_unit_25.Text = "xxx";
 
@@ -375,7 +375,7 @@ namespace aFrameEdit
             this.label_effect_unit_24.Location = new System.Drawing.Point(377, 444);
             this.label_effect_unit_24.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_24.Name = "label_effect_unit_24";
-            this.label_effect_unit_24.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_24.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_24.TabIndex = 1260;
             this.label_effect_unit_24.Text = "xxx";
 
@@ -394,7 +394,7 @@ namespace aFrameEdit
             this.label_effect_unit_23.Location = new System.Drawing.Point(377, 414);
             this.label_effect_unit_23.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_23.Name = "label_effect_unit_23";
-            this.label_effect_unit_23.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_23.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_23.TabIndex = 1258;
             this.label_effect_unit_23.Text = "xxx";
 
@@ -413,7 +413,7 @@ namespace aFrameEdit
             this.label_effect_unit_20.Location = new System.Drawing.Point(377, 324);
             this.label_effect_unit_20.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_20.Name = "label_effect_unit_20";
-            this.label_effect_unit_20.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_20.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_20.TabIndex = 1256;
             this.label_effect_unit_20.Text = "xxx";
 
@@ -433,7 +433,7 @@ namespace aFrameEdit
             this.label_effect_unit_22.Location = new System.Drawing.Point(377, 384);
             this.label_effect_unit_22.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_22.Name = "label_effect_unit_22";
-            this.label_effect_unit_22.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_22.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_22.TabIndex = 1254;
             this.label_effect_unit_22.Text = "xxx";
 
@@ -454,7 +454,7 @@ namespace aFrameEdit
             this.label_effect_unit_21.Location = new System.Drawing.Point(377, 354);
             this.label_effect_unit_21.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_21.Name = "label_effect_unit_21";
-            this.label_effect_unit_21.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_21.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_21.TabIndex = 1252;
             this.label_effect_unit_21.Text = "xxx";
 
@@ -475,7 +475,7 @@ namespace aFrameEdit
             this.label_effect_unit_19.Location = new System.Drawing.Point(377, 294);
             this.label_effect_unit_19.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_19.Name = "label_effect_unit_19";
-            this.label_effect_unit_19.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_19.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_19.TabIndex = 1250;
             this.label_effect_unit_19.Text = "xxx";
 
@@ -495,7 +495,7 @@ namespace aFrameEdit
             this.label_effect_name_24.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label_effect_name_24.Location = new System.Drawing.Point(209, 444);
             this.label_effect_name_24.Name = "label_effect_name_24";
-            this.label_effect_name_24.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+            this.label_effect_name_24.Size = new System.Drawing.Size(56, 12);
             this.label_effect_name_24.TabIndex = 1248;
             this.label_effect_name_24.Text = "Effect24";
 
@@ -504,7 +504,7 @@ namespace aFrameEdit
             this.label_effect_name_23.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label_effect_name_23.Location = new System.Drawing.Point(209, 414);
             this.label_effect_name_23.Name = "label_effect_name_23";
-            this.label_effect_name_23.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+            this.label_effect_name_23.Size = new System.Drawing.Size(56, 12);
             this.label_effect_name_23.TabIndex = 1247;
             this.label_effect_name_23.Text = "Effect23";
 
@@ -513,7 +513,7 @@ namespace aFrameEdit
             this.label_effect_name_22.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label_effect_name_22.Location = new System.Drawing.Point(209, 384);
             this.label_effect_name_22.Name = "label_effect_name_22";
-            this.label_effect_name_22.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+            this.label_effect_name_22.Size = new System.Drawing.Size(56, 12);
             this.label_effect_name_22.TabIndex = 1246;
             this.label_effect_name_22.Text = "Effect22";
 
@@ -558,7 +558,7 @@ namespace aFrameEdit
             this.label_effect_name_21.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label_effect_name_21.Location = new System.Drawing.Point(209, 354);
             this.label_effect_name_21.Name = "label_effect_name_21";
-            this.label_effect_name_21.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+            this.label_effect_name_21.Size = new System.Drawing.Size(56, 12);
             this.label_effect_name_21.TabIndex = 1245;
             this.label_effect_name_21.Text = "Effect21";
 
@@ -603,7 +603,7 @@ namespace aFrameEdit
             this.label_effect_name_20.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label_effect_name_20.Location = new System.Drawing.Point(209, 324);
             this.label_effect_name_20.Name = "label_effect_name_20";
-            this.label_effect_name_20.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+            this.label_effect_name_20.Size = new System.Drawing.Size(56, 12);
             this.label_effect_name_20.TabIndex = 1244;
             this.label_effect_name_20.Text = "Effect20";
 
@@ -624,7 +624,7 @@ namespace aFrameEdit
             this.label_effect_name_19.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label_effect_name_19.Location = new System.Drawing.Point(209, 294);
             this.label_effect_name_19.Name = "label_effect_name_19";
-            this.label_effect_name_19.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+            this.label_effect_name_19.Size = new System.Drawing.Size(56, 12);
             this.label_effect_name_19.TabIndex = 1243;
             this.label_effect_name_19.Text = "Effect19";
 
@@ -645,7 +645,7 @@ namespace aFrameEdit
             this.label_effect_name_18.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label_effect_name_18.Location = new System.Drawing.Point(209, 264);
             this.label_effect_name_18.Name = "label_effect_name_18";
-            this.label_effect_name_18.Size = new System.Drawing.Size(56, CMP_DB_KNEE);
+            this.label_effect_name_18.Size = new System.Drawing.Size(56, 12);
             this.label_effect_name_18.TabIndex = 1242;
             this.label_effect_name_18.Text = "Effect18";
 
@@ -787,7 +787,7 @@ namespace aFrameEdit
             this.label_effect_unit_15.Location = new System.Drawing.Point(162, 654);
             this.label_effect_unit_15.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_15.Name = "label_effect_unit_15";
-            this.label_effect_unit_15.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_15.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_15.TabIndex = 1202;
             this.label_effect_unit_15.Text = "xxx";
 
@@ -797,7 +797,7 @@ namespace aFrameEdit
             this.label_effect_unit_12.Location = new System.Drawing.Point(162, 564);
             this.label_effect_unit_12.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_12.Name = "label_effect_unit_12";
-            this.label_effect_unit_12.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_12.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_12.TabIndex = 1196;
             this.label_effect_unit_12.Text = "xxx";
 
@@ -807,7 +807,7 @@ namespace aFrameEdit
             this.label_effect_unit_11.Location = new System.Drawing.Point(162, 534);
             this.label_effect_unit_11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_11.Name = "label_effect_unit_11";
-            this.label_effect_unit_11.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_11.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_11.TabIndex = 1194;
             this.label_effect_unit_11.Text = "xxx";
 
@@ -817,7 +817,7 @@ namespace aFrameEdit
             this.label_effect_unit_9.Location = new System.Drawing.Point(162, 474);
             this.label_effect_unit_9.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_9.Name = "label_effect_unit_9";
-            this.label_effect_unit_9.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_9.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_9.TabIndex = 1190;
             this.label_effect_unit_9.Text = "xxx";
 
@@ -827,7 +827,7 @@ namespace aFrameEdit
             this.label_effect_unit_7.Location = new System.Drawing.Point(162, 414);
             this.label_effect_unit_7.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_7.Name = "label_effect_unit_7";
-            this.label_effect_unit_7.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_7.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_7.TabIndex = 1186;
             this.label_effect_unit_7.Text = "xxx";
 
@@ -837,7 +837,7 @@ namespace aFrameEdit
             this.label_effect_unit_6.Location = new System.Drawing.Point(162, 384);
             this.label_effect_unit_6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_6.Name = "label_effect_unit_6";
-            this.label_effect_unit_6.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_6.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_6.TabIndex = 1184;
             this.label_effect_unit_6.Text = "xxx";
 
@@ -847,7 +847,7 @@ namespace aFrameEdit
             this.label_effect_unit_5.Location = new System.Drawing.Point(162, 354);
             this.label_effect_unit_5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_5.Name = "label_effect_unit_5";
-            this.label_effect_unit_5.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_5.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_5.TabIndex = 1182;
             this.label_effect_unit_5.Text = "xxx";
 
@@ -857,7 +857,7 @@ namespace aFrameEdit
             this.label_effect_unit_4.Location = new System.Drawing.Point(162, 324);
             this.label_effect_unit_4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_4.Name = "label_effect_unit_4";
-            this.label_effect_unit_4.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_4.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_4.TabIndex = 1180;
             this.label_effect_unit_4.Text = "xxx";
 
@@ -867,7 +867,7 @@ namespace aFrameEdit
             this.label_effect_unit_3.Location = new System.Drawing.Point(162, 294);
             this.label_effect_unit_3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_3.Name = "label_effect_unit_3";
-            this.label_effect_unit_3.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_3.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_3.TabIndex = 1178;
             this.label_effect_unit_3.Text = "xxx";
 
@@ -877,7 +877,7 @@ namespace aFrameEdit
             this.label_effect_unit_8.Location = new System.Drawing.Point(162, 444);
             this.label_effect_unit_8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_8.Name = "label_effect_unit_8";
-            this.label_effect_unit_8.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_8.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_8.TabIndex = 1188;
             this.label_effect_unit_8.Text = "xxx";
 
@@ -887,7 +887,7 @@ namespace aFrameEdit
             this.label_effect_unit_10.Location = new System.Drawing.Point(162, 504);
             this.label_effect_unit_10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_10.Name = "label_effect_unit_10";
-            this.label_effect_unit_10.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_10.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_10.TabIndex = 1192;
             this.label_effect_unit_10.Text = "xxx";
 
@@ -897,7 +897,7 @@ namespace aFrameEdit
             this.label_effect_unit_2.Location = new System.Drawing.Point(162, 264);
             this.label_effect_unit_2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_2.Name = "label_effect_unit_2";
-            this.label_effect_unit_2.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_2.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_2.TabIndex = 1176;
             this.label_effect_unit_2.Text = "xxx";
 
@@ -907,7 +907,7 @@ namespace aFrameEdit
             this.label_effect_unit_13.Location = new System.Drawing.Point(162, 594);
             this.label_effect_unit_13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_13.Name = "label_effect_unit_13";
-            this.label_effect_unit_13.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_13.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_13.TabIndex = 1198;
             this.label_effect_unit_13.Text = "xxx";
 
@@ -917,7 +917,7 @@ namespace aFrameEdit
             this.label_effect_unit_14.Location = new System.Drawing.Point(162, 624);
             this.label_effect_unit_14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_14.Name = "label_effect_unit_14";
-            this.label_effect_unit_14.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_14.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_14.TabIndex = 1200;
             this.label_effect_unit_14.Text = "xxx";
 
@@ -927,7 +927,7 @@ namespace aFrameEdit
             this.label_effect_unit_1.Location = new System.Drawing.Point(162, 234);
             this.label_effect_unit_1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_effect_unit_1.Name = "label_effect_unit_1";
-            this.label_effect_unit_1.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_effect_unit_1.Size = new System.Drawing.Size(26, 12);
             this.label_effect_unit_1.TabIndex = 1174;
             this.label_effect_unit_1.Text = "xxx";
 

@@ -504,7 +504,7 @@ namespace aFrameEdit
 				int cent = ((paramVal * -1) - tone * 100);
 
 				// in limit range return ok
-				if(checkParamRange(CMP_DB_KNEE, 127, tone)) {
+				if(checkParamRange(12, 127, tone)) {
 					// out limit ?
 					if(cent >= 50) {
 						// 区切り上限で上に回ってるのを下限で下に回るようにしておく
@@ -514,9 +514,9 @@ namespace aFrameEdit
 						cent = 49;
 					}
 				} else {
-					if(tone < CMP_DB_KNEE) {
+					if(tone < 12) {
 						// 下限ハンドリング tone base
-						tone = CMP_DB_KNEE;
+						tone = 12;
 						// 下限ハンドリング cent base
 						cent = -50;
 						paramVal = -1150;

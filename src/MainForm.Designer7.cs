@@ -13,7 +13,7 @@ namespace aFrameEdit
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.label_pressure.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label_pressure.Location = new System.Drawing.Point(68, CMP_DB_KNEE);
+            this.label_pressure.Location = new System.Drawing.Point(68, 12);
             this.label_pressure.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_pressure.Name = "label_pressure";
             this.label_pressure.Size = new System.Drawing.Size(76, 16);
@@ -51,7 +51,7 @@ namespace aFrameEdit
             this.label_Master_Bal.Location = new System.Drawing.Point(83, 44);
             this.label_Master_Bal.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_Master_Bal.Name = "label_Master_Bal";
-            this.label_Master_Bal.Size = new System.Drawing.Size(25, CMP_DB_KNEE);
+            this.label_Master_Bal.Size = new System.Drawing.Size(25, 12);
             this.label_Master_Bal.TabIndex = 1151;
             this.label_Master_Bal.Text = "Bal";
 
@@ -76,7 +76,7 @@ namespace aFrameEdit
             this.label_Master_Lev_now.Location = new System.Drawing.Point(57, 160);
             this.label_Master_Lev_now.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_Master_Lev_now.Name = "label_Master_Lev_now";
-            this.label_Master_Lev_now.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_Master_Lev_now.Size = new System.Drawing.Size(26, 12);
             this.label_Master_Lev_now.TabIndex = 1156;
             this.label_Master_Lev_now.Text = "xxx";
 
@@ -98,7 +98,7 @@ namespace aFrameEdit
             this.label_Master_Lev.Location = new System.Drawing.Point(80, 101);
             this.label_Master_Lev.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_Master_Lev.Name = "label_Master_Lev";
-            this.label_Master_Lev.Size = new System.Drawing.Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_Master_Lev.Size = new System.Drawing.Size(26, 12);
             this.label_Master_Lev.TabIndex = 1154;
             this.label_Master_Lev.Text = "Lev";
 
@@ -109,7 +109,7 @@ namespace aFrameEdit
             this.label_Master_Lev_max.Location = new System.Drawing.Point(57, 113);
             this.label_Master_Lev_max.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label_Master_Lev_max.Name = "label_Master_Lev_max";
-            this.label_Master_Lev_max.Size = new System.Drawing.Size(numberOfPSC, 11);
+            this.label_Master_Lev_max.Size = new System.Drawing.Size(26, 11);
             this.label_Master_Lev_max.TabIndex = 1155;
             this.label_Master_Lev_max.Text = "max";
 
@@ -132,7 +132,7 @@ namespace aFrameEdit
             this.label52.Location = new System.Drawing.Point(8, 286);
             this.label52.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label52.Name = "label52";
-            this.label52.Size = new System.Drawing.Size(DspMemoryNum, CMP_DB_KNEE);
+            this.label52.Size = new System.Drawing.Size(40, 12);
             this.label52.TabIndex = 1160;
             this.label52.Text = "R Out";
 
@@ -143,7 +143,7 @@ namespace aFrameEdit
             this.label46.Location = new System.Drawing.Point(140, 72);
             this.label46.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(14, CMP_DB_KNEE);
+            this.label46.Size = new System.Drawing.Size(14, 12);
             this.label46.TabIndex = 1153;
             this.label46.Text = "R";
 
@@ -154,7 +154,7 @@ namespace aFrameEdit
             this.label53.Location = new System.Drawing.Point(8, 255);
             this.label53.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label53.Name = "label53";
-            this.label53.Size = new System.Drawing.Size(38, CMP_DB_KNEE);
+            this.label53.Size = new System.Drawing.Size(38, 12);
             this.label53.TabIndex = 1158;
             this.label53.Text = "L Out";
 
@@ -192,7 +192,7 @@ namespace aFrameEdit
             this.label47.Location = new System.Drawing.Point(19, 72);
             this.label47.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.label47.Name = "label47";
-            this.label47.Size = new System.Drawing.Size(CMP_DB_KNEE, CMP_DB_KNEE);
+            this.label47.Size = new System.Drawing.Size(12, 12);
             this.label47.TabIndex = 1152;
             this.label47.Text = "L";
 
@@ -211,7 +211,7 @@ namespace aFrameEdit
 
             // timer_sync
 
-            this.timer_sync.Interval = DspMemoryNum;
+            this.timer_sync.Interval = 40;
             this.timer_sync.Tick += new System.EventHandler(this.timer_sync_Tick);
             this.groupBox_Connection.Controls.Add(this.label_connect_info);
             this.groupBox_Connection.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));

@@ -24,7 +24,7 @@ namespace aFrameEdit
             label_Xtra_Dtap.Location = new Point(5, 390);
             label_Xtra_Dtap.Margin = new Padding(2, 0, 2, 0);
             label_Xtra_Dtap.Name = "label_Xtra_Dtap";
-            label_Xtra_Dtap.Size = new Size(69, CMP_DB_KNEE);
+            label_Xtra_Dtap.Size = new Size(69, 12);
             label_Xtra_Dtap.TabIndex = 1074;
             label_Xtra_Dtap.Text = "Xtra D.Tap";
             // Xtra Delay
@@ -33,7 +33,7 @@ namespace aFrameEdit
             label_Xtra_Delay.Location = new Point(5, 360);
             label_Xtra_Delay.Margin = new Padding(2, 0, 2, 0);
             label_Xtra_Delay.Name = "label_Xtra_Delay";
-            label_Xtra_Delay.Size = new Size(69, CMP_DB_KNEE);
+            label_Xtra_Delay.Size = new Size(69, 12);
             label_Xtra_Delay.TabIndex = 1072;
             label_Xtra_Delay.Text = "Xtra Delay";
             // Xtra Mute
@@ -42,7 +42,7 @@ namespace aFrameEdit
             label_Xtra_Mute.Location = new Point(5, 330);
             label_Xtra_Mute.Margin = new Padding(2, 0, 2, 0);
             label_Xtra_Mute.Name = "label_Xtra_Mute";
-            label_Xtra_Mute.Size = new Size(64, CMP_DB_KNEE);
+            label_Xtra_Mute.Size = new Size(64, 12);
             label_Xtra_Mute.TabIndex = 1071;
             label_Xtra_Mute.Text = "Xtra Mute";
             // Xtra PFM
@@ -51,7 +51,7 @@ namespace aFrameEdit
             label_Xtra_PFM.Location = new Point(5, 300);
             label_Xtra_PFM.Margin = new Padding(2, 0, 2, 0);
             label_Xtra_PFM.Name = "label_Xtra_PFM";
-            label_Xtra_PFM.Size = new Size(61, CMP_DB_KNEE);
+            label_Xtra_PFM.Size = new Size(61, 12);
             label_Xtra_PFM.TabIndex = 1070;
             label_Xtra_PFM.Text = "Xtra PFM";
             // Xtra DFM
@@ -60,7 +60,7 @@ namespace aFrameEdit
             label_Xtra_DFM.Location = new Point(5, 270);
             label_Xtra_DFM.Margin = new Padding(2, 0, 2, 0);
             label_Xtra_DFM.Name = "label_Xtra_DFM";
-            label_Xtra_DFM.Size = new Size(62, CMP_DB_KNEE);
+            label_Xtra_DFM.Size = new Size(62, 12);
             label_Xtra_DFM.TabIndex = 1069;
             label_Xtra_DFM.Text = "Xtra DFM";
             // Xtra DQM
@@ -69,7 +69,7 @@ namespace aFrameEdit
             label_Xtra_DQM.Location = new Point(5, 240);
             label_Xtra_DQM.Margin = new Padding(2, 0, 2, 0);
             label_Xtra_DQM.Name = "label_Xtra_DQM";
-            label_Xtra_DQM.Size = new Size(63, CMP_DB_KNEE);
+            label_Xtra_DQM.Size = new Size(63, 12);
             label_Xtra_DQM.TabIndex = 1068;
             label_Xtra_DQM.Text = "Xtra DQM";
             // Xtra FltQ
@@ -78,7 +78,7 @@ namespace aFrameEdit
             label_Xtra_FltQ.Location = new Point(5, 210);
             label_Xtra_FltQ.Margin = new Padding(2, 0, 2, 0);
             label_Xtra_FltQ.Name = "label_Xtra_FltQ";
-            label_Xtra_FltQ.Size = new Size(56, CMP_DB_KNEE);
+            label_Xtra_FltQ.Size = new Size(56, 12);
             label_Xtra_FltQ.TabIndex = 1067;
             label_Xtra_FltQ.Text = "XtraFltQ";
             // Xtra Hold
@@ -87,7 +87,7 @@ namespace aFrameEdit
             label_Xtra_Hold.Location = new Point(5, 180);
             label_Xtra_Hold.Margin = new Padding(2, 0, 2, 0);
             label_Xtra_Hold.Name = "label_Xtra_Hold";
-            label_Xtra_Hold.Size = new Size(62, CMP_DB_KNEE);
+            label_Xtra_Hold.Size = new Size(62, 12);
             label_Xtra_Hold.TabIndex = 1065;
             label_Xtra_Hold.Text = "Xtra Hold";
             // Xtra Dcay
@@ -96,7 +96,7 @@ namespace aFrameEdit
             label_Xtra_Dcay.Location = new Point(5, 150);
             label_Xtra_Dcay.Margin = new Padding(2, 0, 2, 0);
             label_Xtra_Dcay.Name = "label_Xtra_Dcay";
-            label_Xtra_Dcay.Size = new Size(65, CMP_DB_KNEE);
+            label_Xtra_Dcay.Size = new Size(65, 12);
             label_Xtra_Dcay.TabIndex = 1063;
             label_Xtra_Dcay.Text = "Xtra Dcay";
             // Xtra Tune
@@ -105,7 +105,7 @@ namespace aFrameEdit
             label_Xtra_Tune.Location = new Point(5, 120);
             label_Xtra_Tune.Margin = new Padding(2, 0, 2, 0);
             label_Xtra_Tune.Name = "label_Xtra_Tune";
-            label_Xtra_Tune.Size = new Size(64, CMP_DB_KNEE);
+            label_Xtra_Tune.Size = new Size(64, 12);
             label_Xtra_Tune.TabIndex = 1062;
             label_Xtra_Tune.Text = "Xtra Tune";
             // Xtra Type
@@ -114,7 +114,7 @@ namespace aFrameEdit
             label_Xtra_Type.Location = new Point(5, 90);
             label_Xtra_Type.Margin = new Padding(2, 0, 2, 0);
             label_Xtra_Type.Name = "label_Xtra_Type";
-            label_Xtra_Type.Size = new Size(64, CMP_DB_KNEE);
+            label_Xtra_Type.Size = new Size(64, 12);
             label_Xtra_Type.TabIndex = 1061;
             label_Xtra_Type.Text = "Xtra Type";
             // Xtra In
@@ -123,7 +123,7 @@ namespace aFrameEdit
             label_Xtra_In.Location = new Point(5, 60);
             label_Xtra_In.Margin = new Padding(2, 0, 2, 0);
             label_Xtra_In.Name = "label_Xtra_In";
-            label_Xtra_In.Size = new Size(46, CMP_DB_KNEE);
+            label_Xtra_In.Size = new Size(46, 12);
             label_Xtra_In.TabIndex = 1060;
             label_Xtra_In.Text = "Xtra In";
             // groupBox_InstDry
@@ -280,7 +280,7 @@ namespace aFrameEdit
             this.label_DryE_Pan.Location = new Point(77, 510);
             this.label_DryE_Pan.Margin = new Padding(2, 0, 2, 0);
             this.label_DryE_Pan.Name = "label_DryE_Pan";
-            this.label_DryE_Pan.Size = new Size(DspMemoryNum, CMP_DB_KNEE);
+            this.label_DryE_Pan.Size = new Size(40, 12);
             this.label_DryE_Pan.TabIndex = 1115;
             this.label_DryE_Pan.Text = "E Pan";
             // label_DryC_Pan
@@ -289,7 +289,7 @@ namespace aFrameEdit
             this.label_DryC_Pan.Location = new Point(73, 297);
             this.label_DryC_Pan.Margin = new Padding(2, 0, 2, 0);
             this.label_DryC_Pan.Name = "label_DryC_Pan";
-            this.label_DryC_Pan.Size = new Size(41, CMP_DB_KNEE);
+            this.label_DryC_Pan.Size = new Size(41, 12);
             this.label_DryC_Pan.TabIndex = 1104;
             this.label_DryC_Pan.Text = "C Pan";
             // textBox_Dry_CPan_now
@@ -322,7 +322,7 @@ namespace aFrameEdit
             this.label_Dry_ESnd_now.Location = new Point(91, 636);
             this.label_Dry_ESnd_now.Margin = new Padding(2, 0, 2, 0);
             this.label_Dry_ESnd_now.Name = "label_Dry_ESnd_now";
-            this.label_Dry_ESnd_now.Size = new Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_Dry_ESnd_now.Size = new Size(26, 12);
             this.label_Dry_ESnd_now.TabIndex = 1124;
             this.label_Dry_ESnd_now.Text = "xxx";
             // label_Dry_ESnd_min
@@ -340,7 +340,7 @@ namespace aFrameEdit
             this.label_Dry_ESnd_max.Location = new Point(93, 590);
             this.label_Dry_ESnd_max.Margin = new Padding(2, 0, 2, 0);
             this.label_Dry_ESnd_max.Name = "label_Dry_ESnd_max";
-            this.label_Dry_ESnd_max.Size = new Size(numberOfPSC, 11);
+            this.label_Dry_ESnd_max.Size = new Size(26, 11);
             this.label_Dry_ESnd_max.TabIndex = 1123;
             this.label_Dry_ESnd_max.Text = "max";
             // label_Dry_ELev_now
@@ -349,7 +349,7 @@ namespace aFrameEdit
             this.label_Dry_ELev_now.Location = new Point(29, 636);
             this.label_Dry_ELev_now.Margin = new Padding(2, 0, 2, 0);
             this.label_Dry_ELev_now.Name = "label_Dry_ELev_now";
-            this.label_Dry_ELev_now.Size = new Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_Dry_ELev_now.Size = new Size(26, 12);
             this.label_Dry_ELev_now.TabIndex = 1120;
             this.label_Dry_ELev_now.Text = "xxx";
             // label_Dry_ELev_min
@@ -367,7 +367,7 @@ namespace aFrameEdit
             this.label_Dry_ELev_max.Location = new Point(33, 590);
             this.label_Dry_ELev_max.Margin = new Padding(2, 0, 2, 0);
             this.label_Dry_ELev_max.Name = "label_Dry_ELev_max";
-            this.label_Dry_ELev_max.Size = new Size(numberOfPSC, 11);
+            this.label_Dry_ELev_max.Size = new Size(26, 11);
             this.label_Dry_ELev_max.TabIndex = 1119;
             this.label_Dry_ELev_max.Text = "max";
             // label_Dry_CSnd_now
@@ -376,7 +376,7 @@ namespace aFrameEdit
             this.label_Dry_CSnd_now.Location = new Point(91, 419);
             this.label_Dry_CSnd_now.Margin = new Padding(2, 0, 2, 0);
             this.label_Dry_CSnd_now.Name = "label_Dry_CSnd_now";
-            this.label_Dry_CSnd_now.Size = new Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_Dry_CSnd_now.Size = new Size(26, 12);
             this.label_Dry_CSnd_now.TabIndex = 1113;
             this.label_Dry_CSnd_now.Text = "xxx";
             // label_Dry_CSnd_min
@@ -394,7 +394,7 @@ namespace aFrameEdit
             this.label_Dry_CSnd_max.Location = new Point(93, 369);
             this.label_Dry_CSnd_max.Margin = new Padding(2, 0, 2, 0);
             this.label_Dry_CSnd_max.Name = "label_Dry_CSnd_max";
-            this.label_Dry_CSnd_max.Size = new Size(numberOfPSC, 11);
+            this.label_Dry_CSnd_max.Size = new Size(26, 11);
             this.label_Dry_CSnd_max.TabIndex = 1112;
             this.label_Dry_CSnd_max.Text = "max";
             // label_Dry_CLev_now
@@ -403,7 +403,7 @@ namespace aFrameEdit
             this.label_Dry_CLev_now.Location = new Point(29, 419);
             this.label_Dry_CLev_now.Margin = new Padding(2, 0, 2, 0);
             this.label_Dry_CLev_now.Name = "label_Dry_CLev_now";
-            this.label_Dry_CLev_now.Size = new Size(numberOfPSC, CMP_DB_KNEE);
+            this.label_Dry_CLev_now.Size = new Size(26, 12);
             this.label_Dry_CLev_now.TabIndex = 1109;
             this.label_Dry_CLev_now.Text = "xxx";
             // label_Dry_CLev_min
@@ -421,7 +421,7 @@ namespace aFrameEdit
             this.label_DryE_Snd.Location = new Point(114, 573);
             this.label_DryE_Snd.Margin = new Padding(2, 0, 2, 0);
             this.label_DryE_Snd.Name = "label_DryE_Snd";
-            this.label_DryE_Snd.Size = new Size(DspMemoryNum, CMP_DB_KNEE);
+            this.label_DryE_Snd.Size = new Size(40, 12);
             this.label_DryE_Snd.TabIndex = 1122;
             this.label_DryE_Snd.Text = "E Snd";
             // label_Dry_CLev_max
@@ -430,7 +430,7 @@ namespace aFrameEdit
             this.label_Dry_CLev_max.Location = new Point(33, 369);
             this.label_Dry_CLev_max.Margin = new Padding(2, 0, 2, 0);
             this.label_Dry_CLev_max.Name = "label_Dry_CLev_max";
-            this.label_Dry_CLev_max.Size = new Size(numberOfPSC, 11);
+            this.label_Dry_CLev_max.Size = new Size(26, 11);
             this.label_Dry_CLev_max.TabIndex = 1108;
             this.label_Dry_CLev_max.Text = "max";
             // label_DryE_Lev
@@ -439,7 +439,7 @@ namespace aFrameEdit
             this.label_DryE_Lev.Location = new Point(58, 573);
             this.label_DryE_Lev.Margin = new Padding(2, 0, 2, 0);
             this.label_DryE_Lev.Name = "label_DryE_Lev";
-            this.label_DryE_Lev.Size = new Size(39, CMP_DB_KNEE);
+            this.label_DryE_Lev.Size = new Size(39, 12);
             this.label_DryE_Lev.TabIndex = 1118;
             this.label_DryE_Lev.Text = "E Lev";
             // label_DryC_Snd
@@ -448,7 +448,7 @@ namespace aFrameEdit
             this.label_DryC_Snd.Location = new Point(106, 353);
             this.label_DryC_Snd.Margin = new Padding(2, 0, 2, 0);
             this.label_DryC_Snd.Name = "label_DryC_Snd";
-            this.label_DryC_Snd.Size = new Size(41, CMP_DB_KNEE);
+            this.label_DryC_Snd.Size = new Size(41, 12);
             this.label_DryC_Snd.TabIndex = 1111;
             this.label_DryC_Snd.Text = "C Snd";
             // label_DryC_Lev
@@ -457,7 +457,7 @@ namespace aFrameEdit
             this.label_DryC_Lev.Location = new Point(51, 352);
             this.label_DryC_Lev.Margin = new Padding(2, 0, 2, 0);
             this.label_DryC_Lev.Name = "label_DryC_Lev";
-            this.label_DryC_Lev.Size = new Size(DspMemoryNum, CMP_DB_KNEE);
+            this.label_DryC_Lev.Size = new Size(40, 12);
             this.label_DryC_Lev.TabIndex = 1107;
             this.label_DryC_Lev.Text = "C Lev";
             // trackBar_Dry_ESnd
@@ -506,7 +506,7 @@ namespace aFrameEdit
             this.label44.Location = new Point(138, 327);
             this.label44.Margin = new Padding(2, 0, 2, 0);
             this.label44.Name = "label44";
-            this.label44.Size = new Size(14, CMP_DB_KNEE);
+            this.label44.Size = new Size(14, 12);
             this.label44.TabIndex = 1106;
             this.label44.Text = "R";
             // label45
@@ -515,7 +515,7 @@ namespace aFrameEdit
             this.label45.Location = new Point(17, 327);
             this.label45.Margin = new Padding(2, 0, 2, 0);
             this.label45.Name = "label45";
-            this.label45.Size = new Size(CMP_DB_KNEE, CMP_DB_KNEE);
+            this.label45.Size = new Size(12, 12);
             this.label45.TabIndex = 1105;
             this.label45.Text = "L";
             // label42
@@ -524,7 +524,7 @@ namespace aFrameEdit
             this.label42.Location = new Point(141, 540);
             this.label42.Margin = new Padding(2, 0, 2, 0);
             this.label42.Name = "label42";
-            this.label42.Size = new Size(14, CMP_DB_KNEE);
+            this.label42.Size = new Size(14, 12);
             this.label42.TabIndex = 1117;
             this.label42.Text = "R";
             // trackBar_Dry_CPan
@@ -544,11 +544,11 @@ namespace aFrameEdit
             this.label43.Location = new Point(20, 540);
             this.label43.Margin = new Padding(2, 0, 2, 0);
             this.label43.Name = "label43";
-            this.label43.Size = new Size(CMP_DB_KNEE, CMP_DB_KNEE);
+            this.label43.Size = new Size(12, 12);
             this.label43.TabIndex = 1116;
             this.label43.Text = "L";
             // trackBar_Dry_EPan
-            this.trackBar_Dry_EPan.Location = new Point(indexXtraDTap, 540);
+            this.trackBar_Dry_EPan.Location = new Point(37, 540);
             this.trackBar_Dry_EPan.Maximum = 127;
             this.trackBar_Dry_EPan.Minimum = 1;
             this.trackBar_Dry_EPan.Name = "trackBar_Dry_EPan";
@@ -564,7 +564,7 @@ namespace aFrameEdit
             this.label17.Location = new Point(145, 143);
             this.label17.Margin = new Padding(2, 0, 2, 0);
             this.label17.Name = "label17";
-            this.label17.Size = new Size(20, CMP_DB_KNEE);
+            this.label17.Size = new Size(20, 12);
             this.label17.TabIndex = 1096;
             this.label17.Text = "Hz";
             // label16
@@ -573,7 +573,7 @@ namespace aFrameEdit
             this.label16.Location = new Point(145, 53);
             this.label16.Margin = new Padding(2, 0, 2, 0);
             this.label16.Name = "label16";
-            this.label16.Size = new Size(20, CMP_DB_KNEE);
+            this.label16.Size = new Size(20, 12);
             this.label16.TabIndex = 1091;
             this.label16.Text = "Hz";
             // label15
@@ -582,7 +582,7 @@ namespace aFrameEdit
             this.label15.Location = new Point(145, 84);
             this.label15.Margin = new Padding(2, 0, 2, 0);
             this.label15.Name = "label15";
-            this.label15.Size = new Size(21, CMP_DB_KNEE);
+            this.label15.Size = new Size(21, 12);
             this.label15.TabIndex = 1093;
             this.label15.Text = "dB";
             // label13
@@ -591,7 +591,7 @@ namespace aFrameEdit
             this.label13.Location = new Point(145, 175);
             this.label13.Margin = new Padding(2, 0, 2, 0);
             this.label13.Name = "label13";
-            this.label13.Size = new Size(21, CMP_DB_KNEE);
+            this.label13.Size = new Size(21, 12);
             this.label13.TabIndex = 1098;
             this.label13.Text = "dB";
             // label12
@@ -600,7 +600,7 @@ namespace aFrameEdit
             this.label12.Location = new Point(145, 239);
             this.label12.Margin = new Padding(2, 0, 2, 0);
             this.label12.Name = "label12";
-            this.label12.Size = new Size(20, CMP_DB_KNEE);
+            this.label12.Size = new Size(20, 12);
             this.label12.TabIndex = 1101;
             this.label12.Text = "Hz";
             // label11
@@ -609,7 +609,7 @@ namespace aFrameEdit
             this.label11.Location = new Point(145, 267);
             this.label11.Margin = new Padding(2, 0, 2, 0);
             this.label11.Name = "label11";
-            this.label11.Size = new Size(20, CMP_DB_KNEE);
+            this.label11.Size = new Size(20, 12);
             this.label11.TabIndex = 1103;
             this.label11.Text = "Hz";
             // numericUpDown_Edge_HPF
@@ -700,7 +700,7 @@ namespace aFrameEdit
             this.label_edge_HPF.Location = new Point(5, 271);
             this.label_edge_HPF.Margin = new Padding(2, 0, 2, 0);
             this.label_edge_HPF.Name = "label_edge_HPF";
-            this.label_edge_HPF.Size = new Size(64, CMP_DB_KNEE);
+            this.label_edge_HPF.Size = new Size(64, 12);
             this.label_edge_HPF.TabIndex = 1102;
             this.label_edge_HPF.Text = "Edge HPF";
             // label_Center_LPF
@@ -709,7 +709,7 @@ namespace aFrameEdit
             this.label_Center_LPF.Location = new Point(5, 241);
             this.label_Center_LPF.Margin = new Padding(2, 0, 2, 0);
             this.label_Center_LPF.Name = "label_Center_LPF";
-            this.label_Center_LPF.Size = new Size(73, CMP_DB_KNEE);
+            this.label_Center_LPF.Size = new Size(73, 12);
             this.label_Center_LPF.TabIndex = 1100;
             this.label_Center_LPF.Text = "Center LPF";
             // label_DryE_EqQ
@@ -718,7 +718,7 @@ namespace aFrameEdit
             this.label_DryE_EqQ.Location = new Point(5, 207);
             this.label_DryE_EqQ.Margin = new Padding(2, 0, 2, 0);
             this.label_DryE_EqQ.Name = "label_DryE_EqQ";
-            this.label_DryE_EqQ.Size = new Size(61, CMP_DB_KNEE);
+            this.label_DryE_EqQ.Size = new Size(61, 12);
             this.label_DryE_EqQ.TabIndex = 1099;
             this.label_DryE_EqQ.Text = "DryE.EqQ";
             // label_DryE_EqG
@@ -727,7 +727,7 @@ namespace aFrameEdit
             this.label_DryE_EqG.Location = new Point(5, 177);
             this.label_DryE_EqG.Margin = new Padding(2, 0, 2, 0);
             this.label_DryE_EqG.Name = "label_DryE_EqG";
-            this.label_DryE_EqG.Size = new Size(61, CMP_DB_KNEE);
+            this.label_DryE_EqG.Size = new Size(61, 12);
             this.label_DryE_EqG.TabIndex = 1097;
             this.label_DryE_EqG.Text = "DryE.EqG";
             // label_DryE_EqF
@@ -736,7 +736,7 @@ namespace aFrameEdit
             this.label_DryE_EqF.Location = new Point(5, 147);
             this.label_DryE_EqF.Margin = new Padding(2, 0, 2, 0);
             this.label_DryE_EqF.Name = "label_DryE_EqF";
-            this.label_DryE_EqF.Size = new Size(60, CMP_DB_KNEE);
+            this.label_DryE_EqF.Size = new Size(60, 12);
             this.label_DryE_EqF.TabIndex = 1095;
             this.label_DryE_EqF.Text = "DryE.EqF";
             // label_DryC_EqQ
@@ -745,7 +745,7 @@ namespace aFrameEdit
             this.label_DryC_EqQ.Location = new Point(5, 117);
             this.label_DryC_EqQ.Margin = new Padding(2, 0, 2, 0);
             this.label_DryC_EqQ.Name = "label_DryC_EqQ";
-            this.label_DryC_EqQ.Size = new Size(64, CMP_DB_KNEE);
+            this.label_DryC_EqQ.Size = new Size(64, 12);
             this.label_DryC_EqQ.TabIndex = 1094;
             this.label_DryC_EqQ.Text = "DryC EqQ";
             // label_DryC_EqG
@@ -754,7 +754,7 @@ namespace aFrameEdit
             this.label_DryC_EqG.Location = new Point(5, 87);
             this.label_DryC_EqG.Margin = new Padding(2, 0, 2, 0);
             this.label_DryC_EqG.Name = "label_DryC_EqG";
-            this.label_DryC_EqG.Size = new Size(64, CMP_DB_KNEE);
+            this.label_DryC_EqG.Size = new Size(64, 12);
             this.label_DryC_EqG.TabIndex = 1092;
             this.label_DryC_EqG.Text = "DryC EqG";
             // label_DryC_EqF
@@ -763,7 +763,7 @@ namespace aFrameEdit
             this.label_DryC_EqF.Location = new Point(5, 57);
             this.label_DryC_EqF.Margin = new Padding(2, 0, 2, 0);
             this.label_DryC_EqF.Name = "label_DryC_EqF";
-            this.label_DryC_EqF.Size = new Size(63, CMP_DB_KNEE);
+            this.label_DryC_EqF.Size = new Size(63, 12);
             this.label_DryC_EqF.TabIndex = 1090;
             this.label_DryC_EqF.Text = "DryC EqF";
             // groupBox_CenterEdge
@@ -778,7 +778,7 @@ namespace aFrameEdit
             this.label_Bend_Curve.Location = new Point(5, 135);
             this.label_Bend_Curve.Margin = new Padding(2, 0, 2, 0);
             this.label_Bend_Curve.Name = "label_Bend_Curve";
-            this.label_Bend_Curve.Size = new Size(75, CMP_DB_KNEE);
+            this.label_Bend_Curve.Size = new Size(75, 12);
             this.label_Bend_Curve.TabIndex = 1145;
             this.label_Bend_Curve.Text = "Bend Curve";
             // label_Mute_Dcay
@@ -787,7 +787,7 @@ namespace aFrameEdit
             this.label_Mute_Dcay.Location = new Point(5, 105);
             this.label_Mute_Dcay.Margin = new Padding(2, 0, 2, 0);
             this.label_Mute_Dcay.Name = "label_Mute_Dcay";
-            this.label_Mute_Dcay.Size = new Size(69, CMP_DB_KNEE);
+            this.label_Mute_Dcay.Size = new Size(69, 12);
             this.label_Mute_Dcay.TabIndex = 1144;
             this.label_Mute_Dcay.Text = "Mute Dcay";
             // label_Mute_Mask
@@ -796,7 +796,7 @@ namespace aFrameEdit
             this.label_Mute_Mask.Location = new Point(5, 75);
             this.label_Mute_Mask.Margin = new Padding(2, 0, 2, 0);
             this.label_Mute_Mask.Name = "label_Mute_Mask";
-            this.label_Mute_Mask.Size = new Size(70, CMP_DB_KNEE);
+            this.label_Mute_Mask.Size = new Size(70, 12);
             this.label_Mute_Mask.TabIndex = 1142;
             this.label_Mute_Mask.Text = "Mute Mask";
             // label_Mute_Sens
@@ -805,7 +805,7 @@ namespace aFrameEdit
             this.label_Mute_Sens.Location = new Point(5, 45);
             this.label_Mute_Sens.Margin = new Padding(2, 0, 2, 0);
             this.label_Mute_Sens.Name = "label_Mute_Sens";
-            this.label_Mute_Sens.Size = new Size(68, CMP_DB_KNEE);
+            this.label_Mute_Sens.Size = new Size(68, 12);
             this.label_Mute_Sens.TabIndex = 1141;
             this.label_Mute_Sens.Text = "Mute Sens";
             // groupBox_Pressure
@@ -850,7 +850,7 @@ namespace aFrameEdit
             this.label50.Location = new Point(5, 213);
             this.label50.Margin = new Padding(2, 0, 2, 0);
             this.label50.Name = "label50";
-            this.label50.Size = new Size(34, CMP_DB_KNEE);
+            this.label50.Size = new Size(34, 12);
             this.label50.TabIndex = 1148;
             this.label50.Text = "Mute";
             // label19
@@ -859,7 +859,7 @@ namespace aFrameEdit
             this.label19.Location = new Point(81, 131);
             this.label19.Margin = new Padding(2, 0, 2, 0);
             this.label19.Name = "label19";
-            this.label19.Size = new Size(14, CMP_DB_KNEE);
+            this.label19.Size = new Size(14, 12);
             this.label19.TabIndex = 1146;
             this.label19.Text = "A";
             // label51
@@ -868,7 +868,7 @@ namespace aFrameEdit
             this.label51.Location = new Point(5, 182);
             this.label51.Margin = new Padding(2, 0, 2, 0);
             this.label51.Name = "label51";
-            this.label51.Size = new Size(36, CMP_DB_KNEE);
+            this.label51.Size = new Size(36, 12);
             this.label51.TabIndex = 1146;
             this.label51.Text = "Pitch";
             // label18
@@ -877,7 +877,7 @@ namespace aFrameEdit
             this.label18.Location = new Point(145, 72);
             this.label18.Margin = new Padding(2, 0, 2, 0);
             this.label18.Name = "label18";
-            this.label18.Size = new Size(22, CMP_DB_KNEE);
+            this.label18.Size = new Size(22, 12);
             this.label18.TabIndex = 1143;
             this.label18.Text = "ms";
             // progressBar_press_mute
@@ -887,7 +887,7 @@ namespace aFrameEdit
             this.progressBar_press_mute.Size = new Size(106, 18);
             this.progressBar_press_mute.TabIndex = 1149;
             // numericUpDown_Bend_Curve
-            this.numericUpDown_Bend_Curve.Location = new Point(CMP_KNEE_POINT, 128);
+            this.numericUpDown_Bend_Curve.Location = new Point(96, 128);
             this.numericUpDown_Bend_Curve.Maximum = new decimal(new int[] { 9, 0, 0, 0 });
             this.numericUpDown_Bend_Curve.Minimum = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.numericUpDown_Bend_Curve.Name = "numericUpDown_Bend_Curve";

@@ -190,9 +190,9 @@ namespace aFrameEdit
         public Dictionary<int, UITable> spaceZUITable;
 
         /// <summary>
-        /// Number of PSC entries offered by the PSC combo boxes.
+        /// Number of effect parameter rows (label_effect_name_0 to _25).
         /// </summary>
-        private const int numberOfPSC = 26;
+        private const int numberOfEffectUISlots = 26;
         /// <summary>
         /// Device description used to pick the instrument's serial port among those found through
         /// System.Management. The text, including its trailing space, is part of the value being

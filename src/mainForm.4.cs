@@ -627,7 +627,7 @@ namespace aFrameEdit
             // For algorithm 7, label 0 is skipped and keeps its current colour.
             int pIdxStart = currentToneData.effectToneData.algo == 7 ? 1 : 0;
 
-            for (int i = pIdxStart; i < numberOfPSC; i++)
+            for (int i = pIdxStart; i < numberOfEffectUISlots; i++)
             {
                 EffectNameLabelArray[i].ForeColor = Color.White;
             }

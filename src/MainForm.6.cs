@@ -28,7 +28,7 @@ namespace aFrameEdit
                     // the formatted current value. The upper byte (the Mix mode) is kept, as
                     // trackBar_Inst_Scroll keeps it.
                     bool parsed = getToneParamPanValue(value, out convedValue);
-                    int newParamVal = (int)(((currentToneData.instToneData.pVal[index]) & 0xFF00) | convedValue);
+                    int newParamVal = (currentToneData.instToneData.pVal[index] & 0xFF00) | convedValue;
                     if (parsed && (newParamVal != currentToneData.instToneData.pVal[index]))
                     {
                         changeEditBuffParam(0, index, newParamVal);
@@ -517,7 +517,7 @@ namespace aFrameEdit
             int index = Int32.Parse((String)((ComboBox)sender).Tag);
             int newVal = ((ComboBox)sender).SelectedIndex;
             // The upper byte of the value holds the mix selection; the lower byte is kept as is.
-            int currentVal = (int)(((currentToneData.instToneData.pVal[index]) & 0xFF00) >> 8);
+            int currentVal = (currentToneData.instToneData.pVal[index] & 0xFF00) >> 8;
 
             if (newVal == currentVal)
             {
@@ -872,7 +872,7 @@ namespace aFrameEdit
             // slider.
             if (((index >= 50) && (index <= 52)) || ((index >= 55) && (index <= 57)))
             {
-                newParamVal = (int)(((currentToneData.instToneData.pVal[index]) & 0xFF00) | value);
+                newParamVal = (currentToneData.instToneData.pVal[index] & 0xFF00) | value;
                 newAtdaVal = getAtdaValueString(index, value);
             }
             else

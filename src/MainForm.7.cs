@@ -61,7 +61,7 @@ namespace aFrameEdit
 			
 			// Parameters follow the on/off slot at fixed offsets: +1 threshold, +2 ratio, +3 knee,
 			// +6 level.
-			if( (int)currentToneData.effectToneData.pVal[compOnIndex] != 1 ){
+			if( currentToneData.effectToneData.pVal[compOnIndex] != 1 ){
 				setChartVisible(false);
 			}else{
 				int thres;
@@ -71,10 +71,10 @@ namespace aFrameEdit
 				int nPtNum;
 				setChartVisible(true);
 				
-				thres = (int)currentToneData.effectToneData.pVal[compOnIndex+1];
-				ratio = (int)currentToneData.effectToneData.pVal[compOnIndex+2];
-				kneeLv= (int)currentToneData.effectToneData.pVal[compOnIndex+3];
-				level = (int)currentToneData.effectToneData.pVal[compOnIndex+6];
+				thres = currentToneData.effectToneData.pVal[compOnIndex+1];
+				ratio = currentToneData.effectToneData.pVal[compOnIndex+2];
+				kneeLv= currentToneData.effectToneData.pVal[compOnIndex+3];
+				level = currentToneData.effectToneData.pVal[compOnIndex+6];
 				nPtNum = GetPointcmpGraph(level, thres, ratio, kneeLv);
 				
 				for(int i=0; i<nPtNum; i++){

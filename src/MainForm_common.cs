@@ -249,7 +249,7 @@ namespace aFrameEdit
             decimal retVal = paramVal;
             for (; decimalPlaces > 0; decimalPlaces--)
             {
-                retVal *= (decimal)0.1;
+                retVal *= 0.1m;
             }
             return retVal;
         }
@@ -263,7 +263,7 @@ namespace aFrameEdit
             decimal retVal = actVal;
             for (; decimalPlaces > 0; decimalPlaces--)
             {
-                retVal *= (decimal)10;
+                retVal *= 10;
             }
             return (int)retVal;
         }
@@ -420,17 +420,17 @@ namespace aFrameEdit
                 case 40:
                 case 42:
                 case 43:
-                    retVal = (int)(value * (decimal)10);
+                    retVal = (int)(value * 10);
                     break;
                 case 5:
                 case 17:
-                    retVal = (int)(value * (decimal)100);
+                    retVal = (int)(value * 100);
                     break;
                 // These are stored negated. For example, 0.25 becomes -25, matching the -0.01
                 // factor in getAtdaValueString.
                 case 71:
                 case 72:
-                    retVal = (int)(value * (decimal)100 * (decimal)(-1));
+                    retVal = (int)(value * 100 * -1);
                     break;
                 default:
                     retVal = (int)value;
@@ -493,10 +493,10 @@ namespace aFrameEdit
                 case 17:
                 case 20:
                 case 22:
-                    retVal = (int)(value * (decimal)10);
+                    retVal = (int)(value * 10);
                     break;
                 case 4:
-                    retVal = (int)(value * (decimal)100);
+                    retVal = (int)(value * 100);
                     break;
                 default:
                     retVal = (int)value;
@@ -516,10 +516,10 @@ namespace aFrameEdit
                 case 20:
                 case 23:
                 case 25:
-                    retVal = (int)(value * (decimal)10);
+                    retVal = (int)(value * 10);
                     break;
                 case 4:
-                    retVal = (int)(value * (decimal)100);
+                    retVal = (int)(value * 100);
                     break;
                 default:
                     retVal = (int)value;
@@ -537,7 +537,7 @@ namespace aFrameEdit
                 case 13:
                 case 16:
                 case 18:
-                    retVal = (int)(value * (decimal)10);
+                    retVal = (int)(value * 10);
                     break;
                 default:
                     retVal = (int)value;
@@ -554,7 +554,7 @@ namespace aFrameEdit
                 case 15:
                 case 18:
                 case 20:
-                    retVal = (int)(value * (decimal)10);
+                    retVal = (int)(value * 10);
                     break;
                 default:
                     retVal = (int)value;
@@ -571,7 +571,7 @@ namespace aFrameEdit
                 case 16:
                 case 19:
                 case 21:
-                    retVal = (int)(value * (decimal)10);
+                    retVal = (int)(value * 10);
                     break;
                 default:
                     retVal = (int)value;
@@ -589,7 +589,7 @@ namespace aFrameEdit
                 case 14:
                 case 17:
                 case 19:
-                    retVal = (int)(value * (decimal)10);
+                    retVal = (int)(value * 10);
                     break;
                 default:
                     retVal = (int)value;
@@ -617,10 +617,10 @@ namespace aFrameEdit
                 case 45:
                 case 48:
                 case 50:
-                    retVal = (int)(value * (decimal)10);
+                    retVal = (int)(value * 10);
                     break;
                 case 32:
-                    retVal = (int)(value * (decimal)100);
+                    retVal = (int)(value * 100);
                     break;
                 default:
                     retVal = (int)value;
@@ -638,7 +638,7 @@ namespace aFrameEdit
                 case 16:
                 case 19:
                 case 21:
-                    retVal = (int)(value * (decimal)10);
+                    retVal = (int)(value * 10);
                     break;
                 default:
                     retVal = (int)value;
@@ -658,7 +658,7 @@ namespace aFrameEdit
                 case 12:
                 case 15:
                 case 17:
-                    retVal = (int)(value * (decimal)10);
+                    retVal = (int)(value * 10);
                     break;
                 default:
                     retVal = (int)value;

@@ -185,8 +185,8 @@ namespace aFrameEdit {
 
                             this.radioButton_JxFR_Ratio.Checked = true;
 
-                            this.xtraJxNumericArray[uiindex].Minimum = (decimal)10;
-                            this.xtraJxNumericArray[uiindex].Maximum = (decimal)88;
+                            this.xtraJxNumericArray[uiindex].Minimum = 10;
+                            this.xtraJxNumericArray[uiindex].Maximum = 88;
                             this.xtraJxNumericArray[uiindex].Value = (decimal)numericVal * -1;
 
                             this.textBox_JxFR_Ratio.Text = uiValue;
@@ -200,10 +200,10 @@ namespace aFrameEdit {
 
                             this.radioButton_JxFR_Freq.Checked = true;
 
-                            // In Hz mode the JxFR box spans 0x10..0x3100 (16..12544); JxMR below
+                            // In Hz mode the JxFR box spans 16..12544; JxMR below
                             // uses a lower minimum of 1 with the same maximum.
-                            this.xtraJxNumericArray[uiindex].Minimum = (decimal)0x10;
-                            this.xtraJxNumericArray[uiindex].Maximum = (decimal)0x3100;
+                            this.xtraJxNumericArray[uiindex].Minimum = 16;
+                            this.xtraJxNumericArray[uiindex].Maximum = 12544;
 
                             // Remember the exact stored Hz value so arrow-button steps in the
                             // ValueChanged handler convert from it instead of from the rounded
@@ -224,8 +224,8 @@ namespace aFrameEdit {
 
                             this.radioButton_JxMR_Ratio.Checked = true;
 
-                            this.xtraJxNumericArray[uiindex].Minimum = (decimal)10;
-                            this.xtraJxNumericArray[uiindex].Maximum = (decimal)88;
+                            this.xtraJxNumericArray[uiindex].Minimum = 10;
+                            this.xtraJxNumericArray[uiindex].Maximum = 88;
                             this.xtraJxNumericArray[uiindex].Value = (decimal)numericVal * -1;
 
                             this.textBox_JxMR_Ratio.Text = uiValue;
@@ -239,8 +239,8 @@ namespace aFrameEdit {
 
                             this.radioButton_JxMR_Freq.Checked = true;
 
-                            this.xtraJxNumericArray[uiindex].Minimum = 0x1;
-                            this.xtraJxNumericArray[uiindex].Maximum = (decimal)0x3100;
+                            this.xtraJxNumericArray[uiindex].Minimum = 1;
+                            this.xtraJxNumericArray[uiindex].Maximum = 12544;
 
                             if ((int)(this.xtraJxPreVal[uiindex] + 0.5) != paramValue)
                                 this.xtraJxPreVal[uiindex] = paramValue;
@@ -447,9 +447,9 @@ namespace aFrameEdit {
               }else{ //[比率]→[Hz]
                 int toneFreq     = parent.currentToneData.instToneData.pVal[indexXtraTune];
                 int modFreqRatio = parent.currentToneData.instToneData.pVal[indexXtraJxFR];
-                // The last argument 0x10 matches the JxFR Hz minimum; JxMR passes 1, its own
+                // The last argument 16 matches the JxFR Hz minimum; JxMR passes 1, its own
                 // minimum.
-                int modFreqHz    = parent.cvtRatioToHz(toneFreq,modFreqRatio,0x10);
+                int modFreqHz    = parent.cvtRatioToHz(toneFreq,modFreqRatio,16);
                 parent.currentToneData.instToneData.pVal[indexXtraJxFR] = modFreqHz;
               }
               int newParamVal = parent.currentToneData.instToneData.pVal[indexXtraJxFR];

@@ -1298,12 +1298,12 @@ namespace aFrameEdit
         {
             int grp = currentToneInfo.mGrp;
             int num = currentToneInfo.mNum;
-            string str1 = "aFE0:";
+            string dataStr = "aFE0:";
             List<string> recvArrays = new List<string>() { };
 
             // The command has the form "aFE0:<grp>,<num>,1" followed by CR LF. For example, grp 2
             // and num 5 send "aFE0:2,5,1\r\n".
-            writeData(str1 + grp.ToString() + "," + num.ToString() + ",1\r\n");
+            writeData(dataStr + grp.ToString() + "," + num.ToString() + ",1\r\n");
 
             int result = waitAndGetLines(ref recvArrays);
 
@@ -1319,10 +1319,10 @@ namespace aFrameEdit
 
         public void selectGroup(int grp, int num)
         {
-            string str1 = "aFE0:";
+            string dataStr = "aFE0:";
             List<string> recvArrays = new List<string>() { };
 
-            writeData(str1 + grp.ToString() + "," + num.ToString() + ",1\r\n");
+            writeData(dataStr + grp.ToString() + "," + num.ToString() + ",1\r\n");
 
             int result = waitAndGetLines(ref recvArrays);
 
@@ -1344,11 +1344,11 @@ namespace aFrameEdit
             int num = currentToneInfo.mNum;
             int max = currentToneInfo.mMax;
 
-            string str1 = "aFE1:";
+            string dataStr = "aFE1:";
             List<string> recvArrays = new List<string>() { };
 
             // Example: grp 1, num 3, max 8 send "aFE1:1,3,8,1\r\n".
-            writeData(str1 + grp.ToString() + "," + num.ToString() + "," + max.ToString() + ",1\r\n");
+            writeData(dataStr + grp.ToString() + "," + num.ToString() + "," + max.ToString() + ",1\r\n");
 
             int result = waitAndGetLines(ref recvArrays);
 
@@ -1365,10 +1365,10 @@ namespace aFrameEdit
             // The lcd flag maps to the last field of the save command as "1" or "0".
             string lcdStr = (lcd) ? "1" : "0";
 
-            string str1 = "aFE1:";
+            string dataStr = "aFE1:";
             List<string> recvArrays = new List<string>() { };
 
-            writeData(str1 + grp.ToString() + "," + num.ToString() + "," + max.ToString() + "," + lcdStr + "\r\n");
+            writeData(dataStr + grp.ToString() + "," + num.ToString() + "," + max.ToString() + "," + lcdStr + "\r\n");
 
             int result = waitAndGetLines(ref recvArrays);
 

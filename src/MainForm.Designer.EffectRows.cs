@@ -13,7 +13,7 @@ namespace aFrameEdit
         /// <summary>
         /// Each field's Tag repeats its name's index, and all fields share one handler per event.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeEffectRows()
         {
             System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
             System.Windows.Forms.DataVisualization.Charting.Legend legend1 = new System.Windows.Forms.DataVisualization.Charting.Legend();

@@ -17,7 +17,7 @@ namespace aFrameEdit
         /// <summary>
         /// Decimal bits {58,0,0,-2147483648} set the sign bit, so EqG ranges -58 to 58.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeDryAndPressure()
         {
             // Xtra D.Tap
             this.label_Xtra_Dtap.Font = new System.Drawing.Font("MS UI Gothic", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(128)));

@@ -9,7 +9,7 @@ namespace aFrameEdit
         /// <summary>
         /// Lays out master, connection and project groups, then resumes suspended layout.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeMasterAndProject()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.label_pressure.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));

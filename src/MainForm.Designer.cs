@@ -9,8 +9,8 @@ namespace aFrameEdit
     public partial class MainForm : Form
     {
         /// <summary>
-        /// Creates every control and suspends layout; InitializeComponentPart2 through Part7 finish
-        /// the setup afterward.
+        /// Creates every control and suspends layout; the Initialize methods of the other
+        /// MainForm.Designer.* files finish the setup afterward.
         /// </summary>
         void InitializeComponent()
         {
@@ -842,12 +842,12 @@ namespace aFrameEdit
             groupBox_SelEffect.Controls.Add(textBox_Effect_7);
             groupBox_SelEffect.Controls.Add(textBox_Effect_8);
 
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
+            InitializeEffectRows();
+            InitializeEffectSelectAndBanks();
+            InitializeMainAndSub();
+            InitializeXtra();
+            InitializeDryAndPressure();
+            InitializeMasterAndProject();
         }
     }
 }

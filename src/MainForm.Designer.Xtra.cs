@@ -13,7 +13,7 @@ namespace aFrameEdit
         /// <summary>
         /// Controls that edit one parameter share its Tag; Xtra Tune's four use "28".
         /// </summary>
-        private void InitializeComponentPart5() {
+        private void InitializeXtra() {
 			this.label_subTune_unit.Size = new System.Drawing.Size(20, 12);
 			this.label_subTune_unit.TabIndex = 78;
 			this.label_subTune_unit.Text = "Hz";

@@ -9,7 +9,7 @@ namespace aFrameEdit
 {
 	public partial class MainForm : Form
 	{
-		private void InitializeComponentPart3() {
+		private void InitializeEffectSelectAndBanks() {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 			this.label_effect_unit_0.Name = "label_effect_unit_0";
 			this.label_effect_unit_0.Size = new System.Drawing.Size(26, 12);

@@ -15,7 +15,7 @@ namespace aFrameEdit
         /// <summary>
         /// Main and sub controls share event handlers and differ by Tag.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeMainAndSub()
         {
             this.pictureBox_MixMainSnd.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBox_MixMainSnd.TabIndex = 1090;

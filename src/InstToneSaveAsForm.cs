@@ -84,7 +84,7 @@ namespace aFrameEdit
 
             // The clear and set calls around the project write keep category mute from affecting
             // the saved data.
-            mainForm.clearCaterogyMuteOnSaveBefore();
+            mainForm.clearCategoryMuteOnSaveBefore();
             //Projectに保存
             //Saveする位置はグループボックスから取得した番号
             mainForm.writeEditBuffToProject(0, selectToneIndex);

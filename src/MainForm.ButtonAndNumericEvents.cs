@@ -378,7 +378,7 @@ namespace aFrameEdit
 		}
 
 		// カテゴリー解除状態で保存する場合の，編集バッファからカレントの退避
-		public void clearCaterogyMuteOnSaveBefore()
+		public void clearCategoryMuteOnSaveBefore()
 		{
 			if(isCategoryActive[0] == false) {
 				changeEditBuffParam(0, 55, currentToneData.instToneData.pVal[55]);
@@ -471,7 +471,7 @@ namespace aFrameEdit
 				if(!isInstNumericUserEdit) {
 					// そのまま値変更した場合
 					double preVal = instFreqTypePreVal[instUITableIdx];
-					double calcVal = cvtNumericValToParamaVal(valType, cvtActRange2ParamRange(decimalPlaces, numericUDValue), preVal);
+					double calcVal = cvtNumericValToParamVal(valType, cvtActRange2ParamRange(decimalPlaces, numericUDValue), preVal);
 
 					double limitVal = limitParamRange(atdaMinValArray[instUITableIdx], atdaMaxValArray[instUITableIdx], calcVal);
 					instFreqTypePreVal[instUITableIdx] = limitVal;
@@ -550,7 +550,7 @@ namespace aFrameEdit
 				}
 			}
 			else {
-				paramVal = cvtNumericValToParamaVal(valType, cvtActRange2ParamRange(decimalPlaces, numericUDValue), prevVal);
+				paramVal = cvtNumericValToParamVal(valType, cvtActRange2ParamRange(decimalPlaces, numericUDValue), prevVal);
 			}
 
 			if(checkParamRange(limitMin, limitMax, paramVal)) { // 埋め込みの値の範囲最終チェック
@@ -762,7 +762,7 @@ namespace aFrameEdit
 				if(!isEffectNumericUserEdit) {
 					// そのまま値変更した場合
 					double preVal = effectFreqTypePreVal[algo * 100 + efectParamTableIdx];
-					double calcVal = cvtNumericValToParamaVal(valType, cvtActRange2ParamRange(decimalPlaces, numericUDValue), preVal);
+					double calcVal = cvtNumericValToParamVal(valType, cvtActRange2ParamRange(decimalPlaces, numericUDValue), preVal);
 
 					double limitVal = limitParamRange(getEffectMinVal(algo, efectParamTableIdx), getEffectMaxVal(algo, efectParamTableIdx), calcVal);
 					effectFreqTypePreVal[algo * 100 + efectParamTableIdx] = limitVal;
@@ -786,7 +786,7 @@ namespace aFrameEdit
 				limitMax = -60;
 			} else {
 				// 正しく変換できる
-				paramVal = cvtNumericValToParamaVal(valType, cvtActRange2ParamRange(decimalPlaces, numericUDValue), prevVal);
+				paramVal = cvtNumericValToParamVal(valType, cvtActRange2ParamRange(decimalPlaces, numericUDValue), prevVal);
 				if(algo == 8 && effectUITableIdx == 0) {
 					paramVal /= 6;
 				}
@@ -1096,7 +1096,7 @@ namespace aFrameEdit
 						((TextBox)sender).Text = getAtdaValueString(instUITableIdx, value);
 
 						// スピンボックスへ適値に
-						int udValue = cvtParamaValToNumericVal(2, value);
+						int udValue = cvtParamValToNumericVal(2, value);
 						instValueChangedEventOnceSkiped = true;
 						InstNumericArray[uiArrayIdx].Value = udValue;
 						// No event came if the box already showed that step.

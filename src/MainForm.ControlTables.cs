@@ -17,7 +17,7 @@ namespace aFrameEdit
         /// from a table have no entry, so a plain indexer lookup on them throws
         /// KeyNotFoundException.
         /// </summary>
-        private void makeUITableDictionay()
+        private void makeUITableDictionary()
         {
 
             // Keys 0–66 and 77–78 line up with InstNameLabelArray positions; keys 67–76 are
@@ -796,7 +796,7 @@ namespace aFrameEdit
 }
 
         // Formが閉じられた。
-        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Sent only when both connected and in edit mode. A reply whose first line parses to 0
             // confirms edit mode is off.
@@ -844,7 +844,7 @@ namespace aFrameEdit
             // reply.
             while (rcvCount < lineNum)
             {
-                isSerialTimerout = false;
+                isSerialTimedOut = false;
                 // The timer is a System.Timers.Timer, so OnElapsedTimer runs off the UI thread.
                 // That is what lets it end this spin while the UI thread is blocked here; a Forms
                 // timer would need the message loop, which this loop holds.
@@ -852,7 +852,7 @@ namespace aFrameEdit
 
                 while (isSerialRcved == false)
                 {
-                    if (isSerialTimerout == true)
+                    if (isSerialTimedOut == true)
                     {
                         break;
                     }
@@ -861,7 +861,7 @@ namespace aFrameEdit
                 // Clears the received flag so the next wait blocks until new data arrives.
                 isSerialRcved = false;
 
-                if (isSerialTimerout == false)
+                if (isSerialTimedOut == false)
                 {
                     // \r\nまでの文字列を受け取る。
                     string str = getStringfromRcvdStr();
@@ -906,12 +906,12 @@ namespace aFrameEdit
         {
             int ret = 0;
 
-            isSerialTimerout = false;
+            isSerialTimedOut = false;
             timer.Start();
 
             while (isSerialRcved == false)
             {
-                if (isSerialTimerout == true)
+                if (isSerialTimedOut == true)
                 {
                     break;
                 }
@@ -919,7 +919,7 @@ namespace aFrameEdit
             timer.Stop();
             isSerialRcved = false;
 
-            if (isSerialTimerout == false)
+            if (isSerialTimedOut == false)
             {
                 // \r\nまでの文字列を受け取る。
                 string[] str = getStringArrayfromRcvdStr();
@@ -950,12 +950,12 @@ namespace aFrameEdit
         {
             int ret = 0;
 
-            isSerialTimerout = false;
+            isSerialTimedOut = false;
             timer.Start();
 
             while (isSerialRcved == false)
             {
-                if (isSerialTimerout == true)
+                if (isSerialTimedOut == true)
                 {
                     break;
                 }
@@ -963,7 +963,7 @@ namespace aFrameEdit
             timer.Stop();
             isSerialRcved = false;
 
-            if (isSerialTimerout == false)
+            if (isSerialTimedOut == false)
             {
                 // \r\nまでの文字列を受け取る。
                 rcvString = getStringfromRcvdStr();
@@ -985,12 +985,12 @@ namespace aFrameEdit
         {
             int ret = 0;
 
-            isSerialTimerout = false;
+            isSerialTimedOut = false;
             timer.Start();
 
             while (isSerialRcved == false)
             {
-                if (isSerialTimerout == true)
+                if (isSerialTimedOut == true)
                 {
                     break;
                 }
@@ -999,7 +999,7 @@ namespace aFrameEdit
             timer.Stop();
             isSerialRcved = false;
 
-            if (isSerialTimerout == false)
+            if (isSerialTimedOut == false)
             {
                 // バイナリを受け取る。
                 ret = getBinaryfromRcvBin(ref rcvBin);
@@ -1019,7 +1019,7 @@ namespace aFrameEdit
         /// </summary>
         private void OnElapsedTimer(object sender, ElapsedEventArgs e)
         {
-            isSerialTimerout = true;
+            isSerialTimedOut = true;
         }
 
         /// <summary>

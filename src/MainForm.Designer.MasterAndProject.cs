@@ -360,7 +360,7 @@ namespace aFrameEdit
             this.MaximizeBox = false;
             this.Name = "MainForm";
             this.Text = "aFrame Edit Version 2.02";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form1_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MainForm_FormClosed);
             this.groupBox_SelInst.ResumeLayout(false);
             this.groupBox_SelInst.PerformLayout();
             this.groupBox_SelEffect.ResumeLayout(false);

@@ -619,7 +619,7 @@ namespace aFrameEdit
             {
                 // Category mute is cleared before the inst write and set again afterwards; this
                 // pairing is kept for every inst save here.
-                clearCaterogyMuteOnSaveBefore();
+                clearCategoryMuteOnSaveBefore();
                 writeEditBuffToProject(0, currentToneInfo.instNum);
                 setCategoryMuteOnSaveAfter();
 
@@ -667,7 +667,7 @@ namespace aFrameEdit
                 DialogResult dlgRet = MessageBox.Show("Inst or/and Effect Tone datas are changed.\nDoyou want to overwrite? ", "Confirm", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button3);
                 if (dlgRet == System.Windows.Forms.DialogResult.Yes)
                 {
-                    clearCaterogyMuteOnSaveBefore();
+                    clearCategoryMuteOnSaveBefore();
                     writeEditBuffToProject(0, currentToneInfo.instNum);
                     setCategoryMuteOnSaveAfter();
                     writeEditBuffToProject(1, currentToneInfo.effectNum);
@@ -1147,7 +1147,7 @@ namespace aFrameEdit
                 button_InstRdm.Enabled = true;
             }
             // This is the same mute clear/set pairing as in forceToneSave.
-            clearCaterogyMuteOnSaveBefore();
+            clearCategoryMuteOnSaveBefore();
             writeEditBuffToProject(0, currentToneInfo.instNum);
             setCategoryMuteOnSaveAfter();
             //reflect this data to copy

@@ -975,7 +975,7 @@ namespace aFrameEdit
             comboBox_effect_2.Enabled = false;
         }
 
-        void hiddenlEffectToneUI()
+        void hideEffectToneUI()
         {
             foreach (Label lb in EffectNameLabelArray)
             {

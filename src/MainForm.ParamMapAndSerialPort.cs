@@ -730,7 +730,7 @@ namespace aFrameEdit
         /// </summary>
         /// <param name="uiIdx"></param>
         /// <returns></returns>
-        public int getInstComboBoxtSelectedIndex(int paramIdx, int paramVal)
+        public int getInstComboBoxSelectedIndex(int paramIdx, int paramVal)
         {
             int ret;
 
@@ -823,8 +823,8 @@ namespace aFrameEdit
                         // means display index = -value, in mode 1. Otherwise the high byte is the
                         // mode and the low byte is the display index. Example: 0x0203 means mode
                         // 2, index 3.
-                        int getted = currentToneData.instToneData.pVal[tag];
-                        if (getted < 0)
+                        int storedVal = currentToneData.instToneData.pVal[tag];
+                        if (storedVal < 0)
                         {
                             ret = 0 - idx;
                         }
@@ -832,7 +832,7 @@ namespace aFrameEdit
                         {
                             // Keeps the stored high byte (the mode) and puts the new index in the
                             // low byte. Example: stored 0x0205 with idx 7 gives 0x0207.
-                            ret = (((ushort)getted & 0xff00) | (ushort)idx);
+                            ret = (((ushort)storedVal & 0xff00) | (ushort)idx);
                         }
                     }
                     break;
@@ -856,25 +856,25 @@ namespace aFrameEdit
                 case ((int)(Effect_Param_Table.CmpRatio)):
                 case ((int)(Effect_Param_Table.MtAmbType)):
                     {
-                        int getted = currentToneData.instToneData.pVal[tag];
+                        int storedVal = currentToneData.instToneData.pVal[tag];
                         // Picking mode 1 switches to the negative form: the stored low byte L, or
                         // a stored -L, becomes -L. Other modes pack (idx << 8) | index. Example:
                         // stored -4 with idx 2 gives 0x0204.
                         if (idx == 1)
                         {
-                            ushort displayVal = (ushort)((ushort)(getted < 0 ? 0 - getted : getted) & 0xff);
+                            ushort displayVal = (ushort)((ushort)(storedVal < 0 ? 0 - storedVal : storedVal) & 0xff);
                             ret = 0 - displayVal;
                         }
                         else
                         {
                             int displayVal;
-                            if (getted < 0)
+                            if (storedVal < 0)
                             {
-                                displayVal = 0 - getted;
+                                displayVal = 0 - storedVal;
                             }
                             else
                             {
-                                displayVal = ((ushort)getted & 0xff);
+                                displayVal = ((ushort)storedVal & 0xff);
                             }
 
                             ret = ((ushort)(idx) << 8 | displayVal);
@@ -1025,7 +1025,7 @@ namespace aFrameEdit
         {
 
             isSerialRcved = false;
-            isSerialTimerout = false;
+            isSerialTimedOut = false;
 
             serialRcvStr = null;
             serialRcvBin = new List<byte>();

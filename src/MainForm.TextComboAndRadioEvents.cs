@@ -343,7 +343,7 @@ namespace aFrameEdit
                         // update NumericUpDown
                         changeEditBuffParam(0, index, newParamVal);
                         ((TextBox)sender).Text = getAtdaValueString(index, newParamVal);
-                        int newNumericValue = cvtParamaValToNumericVal(0, newParamVal);
+                        int newNumericValue = cvtParamValToNumericVal(0, newParamVal);
                         // Keeps the numeric control's ValueChanged handler from sending the same
                         // change again.
                         instValueChangedEventOnceSkiped = true;
@@ -393,7 +393,7 @@ namespace aFrameEdit
                             // update NumericUpDown
                             changeEditBuffParam(1, paramIndex, newParamVal);
                             ((TextBox)sender).Text = getEffectValString(algoNum, paramIndex, newParamVal);
-                            int newParamaValue = cvtParamaValToNumericVal(2, newParamVal);
+                            int newParamaValue = cvtParamValToNumericVal(2, newParamVal);
                             effectValueChangedEventOnceSkiped = true;
                             EffectNumericArray[controlArrayIndex].Value = newParamaValue;
                             // No event came if the box already showed that step.
@@ -431,7 +431,7 @@ namespace aFrameEdit
                         ((TextBox)sender).Text = getEffectValString(algoNum, paramIndex, newParamVal);
                         // The pan branch converts with type 4, while the numeric branch above uses
                         // type 2.
-                        int newParamaValue = cvtParamaValToNumericVal(4, newParamVal);
+                        int newParamaValue = cvtParamValToNumericVal(4, newParamVal);
                         effectValueChangedEventOnceSkiped = true;
                         EffectNumericArray[controlArrayIndex].Value = newParamaValue;
                         // Text color handling
@@ -726,7 +726,7 @@ namespace aFrameEdit
                     EffectNumericArray[controlArrayIndex].Maximum = tmpMax;
 
                     EffectTextBoxArray[controlArrayIndex].Text = getEffectValString(algoNum, idx, paramVal);
-                    int paramaValue = cvtParamaValToNumericVal(valueType, paramVal);
+                    int paramaValue = cvtParamValToNumericVal(valueType, paramVal);
                     effectValueChangedEventOnceSkiped = true;
                     EffectNumericArray[controlArrayIndex].Value = (decimal)getEffectNumericUDValue(algoNum, idx, paramaValue);
                     EffectNumericArray[controlArrayIndex].Visible = true;
@@ -753,7 +753,7 @@ namespace aFrameEdit
                 EffectTextBoxArray[controlArrayIndex].Text = getEffectValString(algoNum, controlArrayIndex, paramVal);
                 EffectTextBoxArray[controlArrayIndex].Visible = true;
 
-                int paramaValue = cvtParamaValToNumericVal(valueType, paramVal);
+                int paramaValue = cvtParamValToNumericVal(valueType, paramVal);
                 effectValueChangedEventOnceSkiped = true;
                 EffectNumericArray[controlArrayIndex].Value = (decimal)getEffectNumericUDValue(algoNum, idx, paramaValue);
                 EffectNumericArray[controlArrayIndex].Visible = true;
@@ -777,7 +777,7 @@ namespace aFrameEdit
                 EffectNumericArray[controlArrayIndex].Minimum = cvtParamRange2ActRange(decPlaces, getEffectMinVal(algoNum, idx)) - 1;
                 EffectNumericArray[controlArrayIndex].Maximum = cvtParamRange2ActRange(decPlaces, getEffectMaxVal(algoNum, idx)) + 1;
 
-                int paramaValue = cvtParamaValToNumericVal(valueType, paramVal);
+                int paramaValue = cvtParamValToNumericVal(valueType, paramVal);
                 effectValueChangedEventOnceSkiped = true;
                 EffectNumericArray[controlArrayIndex].Value = (decimal)getEffectNumericUDValue(algoNum, idx, paramaValue);
                 EffectNumericArray[controlArrayIndex].Visible = true;

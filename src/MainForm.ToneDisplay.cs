@@ -226,7 +226,7 @@ namespace aFrameEdit {
                }else{
                   // NumericUD + Text change and visible
                   int valType = this.instUITable[ii].ValType;
-                  int paramNumVal = this.cvtParamaValToNumericVal(valType, paramVal);
+                  int paramNumVal = this.cvtParamValToNumericVal(valType, paramVal);
 
                   // Frequency value special process
                   if(valType == aFEParam.VALUE_TYPE_FREQ
@@ -721,7 +721,7 @@ namespace aFrameEdit {
            // state. The algorithm-specific layout and the parameter loop then show only what this
            // algorithm uses.
            this.enableEffectToneUI();
-           this.hiddenlEffectToneUI();
+           this.hideEffectToneUI();
 
            switch(algoNum)
            {
@@ -874,7 +874,7 @@ namespace aFrameEdit {
                            // maximum.
                            this.EffectNumericArray[uiidx].Minimum = this.cvtParamRange2ActRange(0, this.getEffectMinVal(algoNum, jj)) - 1;
                            this.EffectNumericArray[uiidx].Maximum = this.cvtParamRange2ActRange(0, this.getEffectMaxVal(algoNum, jj)) + 1;
-                           int paramNumVal = this.cvtParamaValToNumericVal(valType, paramVal);
+                           int paramNumVal = this.cvtParamValToNumericVal(valType, paramVal);
 
                            this.EffectNumericArray[uiidx].Value = (decimal)this.getEffectNumericUDValue(algoNum, jj, paramNumVal);
                            this.EffectNumericArray[uiidx].Visible = true;
@@ -914,7 +914,7 @@ namespace aFrameEdit {
                            this.EffectNumericArray[uiidx].Maximum = limMax;
                            this.EffectTextBoxArray[uiidx].Text = this.getEffectValString(algoNum, jj, paramVal);
                            this.EffectTextBoxArray[uiidx].Visible = true;
-                           int paramNumVal = this.cvtParamaValToNumericVal(valType, paramVal);
+                           int paramNumVal = this.cvtParamValToNumericVal(valType, paramVal);
                            this.EffectNumericArray[uiidx].Value = (decimal)this.getEffectNumericUDValue(algoNum, jj, paramNumVal);
                            this.EffectNumericArray[uiidx].Visible = true;
                            this.setEffectLabelUnit(algoNum, uiidx, valType, false);
@@ -1044,7 +1044,7 @@ namespace aFrameEdit {
                                this.EffectNumericArray[uiidx].Maximum = limMax;
                                this.EffectTextBoxArray[uiidx].Text = this.getEffectValString(algoNum, jj, paramVal);
                                this.EffectTextBoxArray[uiidx].Visible = true;
-                               int paramNumVal = this.cvtParamaValToNumericVal(valType, paramVal);
+                               int paramNumVal = this.cvtParamValToNumericVal(valType, paramVal);
                                this.EffectNumericArray[uiidx].Value = (decimal)this.getEffectNumericUDValue(algoNum, jj, paramNumVal);
                                this.EffectNumericArray[uiidx].Visible = true;
                            }
@@ -1082,7 +1082,7 @@ namespace aFrameEdit {
                            this.EffectNumericArray[uiidx].Increment = increment;
                            this.EffectNumericArray[uiidx].Minimum = minimum;
                            this.EffectNumericArray[uiidx].Maximum = maximum;
-                           paramNumVal = this.cvtParamaValToNumericVal(valType, paramVal);
+                           paramNumVal = this.cvtParamValToNumericVal(valType, paramVal);
                            this.EffectNumericArray[uiidx].Value = (decimal)this.getEffectNumericUDValue(algoNum, jj, paramNumVal);
                            this.EffectNumericArray[uiidx].Visible = true;
                            this.setEffectLabelUnit(algoNum, uiidx, valType, false);

@@ -207,7 +207,7 @@ namespace aFrameEdit
         private string serialRcvStr;
         private List<byte> serialRcvBin;
         private readonly object serialRcvLock = new object();
-        private bool isSerialTimerout;
+        private bool isSerialTimedOut;
         /// <summary>
         /// Volatile because the SerialPort DataReceived event runs on a secondary thread while the
         /// UI thread polls this flag. Without volatile, the polling loop could keep reading a stale
@@ -224,7 +224,7 @@ namespace aFrameEdit
         public MainForm()
         {
             InitializeComponent();
-            makeUITableDictionay();
+            makeUITableDictionary();
             makeControlCollection();
             chartInit();
 

@@ -273,7 +273,7 @@ namespace aFrameEdit
         /// returned. The sign of the stored value is kept on that index. Other types pass through
         /// unchanged.
         /// </summary>
-        public int cvtParamaValToNumericVal(int valType, int paramVal)
+        public int cvtParamValToNumericVal(int valType, int paramVal)
         {
             int retVal;
             switch (valType)
@@ -299,10 +299,10 @@ namespace aFrameEdit
         }
 
         /// <summary>
-        /// This is the inverse of cvtParamaValToNumericVal for types 2 and 5. It maps a signed
+        /// This is the inverse of cvtParamValToNumericVal for types 2 and 5. It maps a signed
         /// index to a signed table entry, and |inputVal| must be a valid index. preVal is not used.
         /// </summary>
-        public int cvtNumericValToParamaVal(int valType, int inputVal, int preVal)
+        public int cvtNumericValToParamVal(int valType, int inputVal, int preVal)
         {
             int retVal;
             switch (valType)
@@ -325,7 +325,7 @@ namespace aFrameEdit
         /// preVal. Below 16 the step is ±1; from 16 up the value is multiplied or divided by Delta.
         /// Other types return inputVal unchanged.
         /// </summary>
-        public double cvtNumericValToParamaVal(int valType, int inputVal, double preVal)
+        public double cvtNumericValToParamVal(int valType, int inputVal, double preVal)
         {
             double retVal;
             switch (valType)

@@ -88,7 +88,7 @@ namespace aFrameEdit {
             for (int i = indexXtraDFirst; i <= indexXtraDLast; i++) {
                 int uiindex = i - indexXtraDFirst;
                 int paramValue = parent.currentToneData.instToneData.pVal[i];
-                int numericVal = parent.cvtParamaValToNumericVal(xtraDValType[uiindex], paramValue);
+                int numericVal = parent.cvtParamValToNumericVal(xtraDValType[uiindex], paramValue);
                 this.xtraDNumericArray[uiindex].Value = (decimal)parent.getAtdaNumericUDValue(i, numericVal);
                 this.xtraDLabelArray[uiindex].ForeColor = parent.currentToneData.instToneData.isChanged[i] ? Color.Yellow : Color.White;
             }
@@ -122,7 +122,7 @@ namespace aFrameEdit {
             int decimalPlaces = ((System.Windows.Forms.NumericUpDown)sender).DecimalPlaces;
             decimal origVal = ((System.Windows.Forms.NumericUpDown)sender).Value;
             int oldParamVal = parent.currentToneData.instToneData.pVal[tagNum];
-            int newParamVal = parent.cvtNumericValToParamaVal(xtraDValType[arrayNum], parent.cvtActRange2ParamRange(decimalPlaces, origVal), oldParamVal);
+            int newParamVal = parent.cvtNumericValToParamVal(xtraDValType[arrayNum], parent.cvtActRange2ParamRange(decimalPlaces, origVal), oldParamVal);
 
             // An in-range value goes to the tone data and the edit buffer; otherwise the control
             // is put back to the old value without another event.
@@ -135,7 +135,7 @@ namespace aFrameEdit {
                 parent.toneDataChangedUIControl(0);
             } else {
                 this.xtraDValueChangedEventOnceSkiped = true;
-                ((System.Windows.Forms.NumericUpDown)sender).Value = (decimal)parent.getAtdaNumericUDValue(tagNum, parent.cvtParamaValToNumericVal(xtraDValType[arrayNum], oldParamVal));
+                ((System.Windows.Forms.NumericUpDown)sender).Value = (decimal)parent.getAtdaNumericUDValue(tagNum, parent.cvtParamValToNumericVal(xtraDValType[arrayNum], oldParamVal));
             }
             this.setXtraDToneInfo(parent);
         }

@@ -160,7 +160,7 @@ namespace aFrameEdit {
             string uiValue = parent.getAtdaValueString(i,paramValue);
             bool isChangedParam = parent.currentToneData.instToneData.isChanged[i];
             if (uitype == UITypeComboBox) {
-              this.comboBox_Xtra_JxFType.SelectedIndex = parent.getInstComboBoxtSelectedIndex(i,paramValue);
+              this.comboBox_Xtra_JxFType.SelectedIndex = parent.getInstComboBoxSelectedIndex(i,paramValue);
               if (isChangedParam) {
                 this.label_Xtra_JxFType.ForeColor = Color.Yellow;
               } else {
@@ -179,7 +179,7 @@ namespace aFrameEdit {
                             // A negative stored value means the frequency is held as a ratio; it
                             // is converted through the power table and shown negated, so the
                             // up-down box holds 10..88 while the text box shows the ratio string.
-                            numericVal = parent.cvtParamaValToNumericVal(ValTypePowTbl,paramValue);
+                            numericVal = parent.cvtParamValToNumericVal(ValTypePowTbl,paramValue);
                             
                             this.label_Xtra_JxFR_unit.Visible = false;
 
@@ -194,7 +194,7 @@ namespace aFrameEdit {
                             //Show [Hz] NumericUpDown
                             this.textBox_JxFR_Ratio.Visible = false;
 
-                            numericVal = parent.cvtParamaValToNumericVal(valType,paramValue);
+                            numericVal = parent.cvtParamValToNumericVal(valType,paramValue);
                             
                             this.label_Xtra_JxFR_unit.Visible = true;
 
@@ -218,7 +218,7 @@ namespace aFrameEdit {
                             //Show [Ratio] TextBox
                             this.textBox_JxMR_Ratio.Visible = true;
 
-                            numericVal = parent.cvtParamaValToNumericVal(ValTypePowTbl,paramValue);
+                            numericVal = parent.cvtParamValToNumericVal(ValTypePowTbl,paramValue);
                             
                             this.label_Xtra_JxMR_unit.Visible = false;
 
@@ -233,7 +233,7 @@ namespace aFrameEdit {
                             //Show [Hz] NumericUpDown
                             this.textBox_JxMR_Ratio.Visible = false;
 
-                            numericVal = parent.cvtParamaValToNumericVal(valType,paramValue);
+                            numericVal = parent.cvtParamValToNumericVal(valType,paramValue);
                             
                             this.label_Xtra_JxMR_unit.Visible = true;
 
@@ -248,7 +248,7 @@ namespace aFrameEdit {
                         }
                     }
                 }else{
-                    numericVal = parent.cvtParamaValToNumericVal(valType,paramValue);
+                    numericVal = parent.cvtParamValToNumericVal(valType,paramValue);
                     this.xtraJxNumericArray[uiindex].Value = (decimal)parent.getAtdaNumericUDValue(i,numericVal);
                 }
                 if (isChangedParam) {
@@ -324,7 +324,7 @@ namespace aFrameEdit {
                     // negated before conversion, so 25 on screen becomes a negative stored ratio.
                     minVal = -1000;
                     maxVal = -10;
-                    newParamVal = parent.cvtNumericValToParamaVal(ValTypePowTbl,(int)origVal * -1,oldParamVal);
+                    newParamVal = parent.cvtNumericValToParamVal(ValTypePowTbl,(int)origVal * -1,oldParamVal);
                 } else {
                     minVal = parent.atdaMinValArray[tagNum];
                     maxVal = parent.atdaMaxValArray[tagNum];
@@ -335,7 +335,7 @@ namespace aFrameEdit {
                     if (!isJxNumericUserEdit) {
                         //数値入力以外(↑ボタン、↓ボタン、キーボード↑↓)
                         double preVal = xtraJxPreVal[arrayNum];
-                        double actVal = parent.cvtNumericValToParamaVal(valType,parent.cvtActRange2ParamRange(decimalPlaces,origVal),preVal);
+                        double actVal = parent.cvtNumericValToParamVal(valType,parent.cvtActRange2ParamRange(decimalPlaces,origVal),preVal);
                         double tmpVal = parent.limitParamRange(minVal,maxVal,actVal);
                         xtraJxPreVal[arrayNum] = tmpVal;
                         // Adding 0.5 before the int cast rounds half up for the non-negative Hz
@@ -352,7 +352,7 @@ namespace aFrameEdit {
             }else{
                 minVal = parent.atdaMinValArray[tagNum];
                 maxVal = parent.atdaMaxValArray[tagNum];
-                newParamVal = parent.cvtNumericValToParamaVal(valType,parent.cvtActRange2ParamRange(decimalPlaces,origVal),oldParamVal);
+                newParamVal = parent.cvtNumericValToParamVal(valType,parent.cvtActRange2ParamRange(decimalPlaces,origVal),oldParamVal);
             }
 
             // Only an in-range value is written to the tone data, the edit buffer and the changed
@@ -406,7 +406,7 @@ namespace aFrameEdit {
                         ((System.Windows.Forms.TextBox)sender).Text = parent.getAtdaValueString(tagNum,newParamVal);
 
                         //Change NumericUpDown
-                        int newDispVal = parent.cvtParamaValToNumericVal(ValTypePowTbl,newParamVal * -1);
+                        int newDispVal = parent.cvtParamValToNumericVal(ValTypePowTbl,newParamVal * -1);
                         // Sets the up-down box to match without its ValueChanged handler sending
                         // the parameter a second time; the skip is dropped if the box already
                         // showed that value and raised no event.

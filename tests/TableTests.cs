@@ -16,19 +16,19 @@ namespace aFrameEdit.Tests
                 MainForm f = s.Form;
                 // Plain values pass through; power-table values become the table step and back,
                 // keeping the sign, and a value between two steps rounds down.
-                Assert.Equal(-37, f.cvtParamaValToNumericVal(aFEParam.VALUE_TYPE_NORMAL, -37));
-                Assert.Equal(60, f.cvtParamaValToNumericVal(aFEParam.VALUE_TYPE_POWERTBL, 200));
-                Assert.Equal(-107, f.cvtParamaValToNumericVal(aFEParam.VALUE_TYPE_POWERTBL, -3000));
-                Assert.Equal(67, f.cvtParamaValToNumericVal(aFEParam.VALUE_TYPE_DTIME, 310));
-                Assert.Equal(-3000, f.cvtNumericValToParamaVal(aFEParam.VALUE_TYPE_POWERTBL, -107, 0));
+                Assert.Equal(-37, f.cvtParamValToNumericVal(aFEParam.VALUE_TYPE_NORMAL, -37));
+                Assert.Equal(60, f.cvtParamValToNumericVal(aFEParam.VALUE_TYPE_POWERTBL, 200));
+                Assert.Equal(-107, f.cvtParamValToNumericVal(aFEParam.VALUE_TYPE_POWERTBL, -3000));
+                Assert.Equal(67, f.cvtParamValToNumericVal(aFEParam.VALUE_TYPE_DTIME, 310));
+                Assert.Equal(-3000, f.cvtNumericValToParamVal(aFEParam.VALUE_TYPE_POWERTBL, -107, 0));
                 for (int step = 0; step < f.MixPowTable.Length; step++)
                 {
-                    Assert.Equal(step, f.cvtParamaValToNumericVal(aFEParam.VALUE_TYPE_POWERTBL, f.MixPowTable[step]));
+                    Assert.Equal(step, f.cvtParamValToNumericVal(aFEParam.VALUE_TYPE_POWERTBL, f.MixPowTable[step]));
                 }
                 // Frequencies step by one below 16 Hz and by one table ratio above.
-                Assert.Equal(15.0, f.cvtNumericValToParamaVal(aFEParam.VALUE_TYPE_FREQ, 15, 14.0));
-                Assert.Equal(1000 * System.Math.Pow(10, 0.025), f.cvtNumericValToParamaVal(aFEParam.VALUE_TYPE_FREQ, 1001, 1000.0), 6);
-                Assert.Equal(1000 / System.Math.Pow(10, 0.025), f.cvtNumericValToParamaVal(aFEParam.VALUE_TYPE_PEAKFREQ, 999, 1000.0), 6);
+                Assert.Equal(15.0, f.cvtNumericValToParamVal(aFEParam.VALUE_TYPE_FREQ, 15, 14.0));
+                Assert.Equal(1000 * System.Math.Pow(10, 0.025), f.cvtNumericValToParamVal(aFEParam.VALUE_TYPE_FREQ, 1001, 1000.0), 6);
+                Assert.Equal(1000 / System.Math.Pow(10, 0.025), f.cvtNumericValToParamVal(aFEParam.VALUE_TYPE_PEAKFREQ, 999, 1000.0), 6);
                 // Texts.
                 Assert.Equal("C100/E0", f.getAtdaValueString(0, 0));
                 Assert.Equal("C50/E50", f.getAtdaValueString(12, 50));
@@ -53,7 +53,7 @@ namespace aFrameEdit.Tests
                     NumericUpDown control = numerics[entry.Value.UIArrayIndex];
                     foreach (int value in new[] { f.atdaMinValArray[p], f.atdaMaxValArray[p] })
                     {
-                        decimal shown = (decimal)f.getAtdaNumericUDValue(p, f.cvtParamaValToNumericVal(entry.Value.ValType, value));
+                        decimal shown = (decimal)f.getAtdaNumericUDValue(p, f.cvtParamValToNumericVal(entry.Value.ValType, value));
                         Assert.InRange(shown, control.Minimum, control.Maximum);
                     }
                 }

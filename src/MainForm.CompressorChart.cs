@@ -22,12 +22,12 @@ namespace aFrameEdit
 
 			chart_Comp.ChartAreas[0].AxisX.LabelStyle.Enabled = false;
 			chart_Comp.ChartAreas[0].AxisX.Minimum = 0;
-			chart_Comp.ChartAreas[0].AxisX.Maximum = 192;
+			chart_Comp.ChartAreas[0].AxisX.Maximum = XPOINT;
 			chart_Comp.ChartAreas[0].AxisX.Interval = 24;
 			//Y軸
 			chart_Comp.ChartAreas[0].AxisY.LabelStyle.Enabled = false;
 			chart_Comp.ChartAreas[0].AxisY.Minimum = 0;
-			chart_Comp.ChartAreas[0].AxisY.Maximum = 192;
+			chart_Comp.ChartAreas[0].AxisY.Maximum = YPOINT;
 			chart_Comp.ChartAreas[0].AxisY.Interval = 24;
 			//背景色を設定
 			chart_Comp.ChartAreas[0].BackColor = Color.WhiteSmoke;
@@ -89,11 +89,11 @@ namespace aFrameEdit
 			double dLevelDB = (double)nLevel * 0.1;
 			double dRatio = this.dRatioValueTable[nRatio];
 			// The level setting shifts the whole curve vertically by its fraction of 48 dB.
-			double dStartYp = dLevelDB / 48.0;
+			double dStartYp = dLevelDB / CMP_DB_SCALE;
 		
 			// Threshold position as a fraction of the 48 dB span, e.g. a threshold value of -240
 			// (-24 dB) gives 0.5.
-			double dYic = (1.0 + ((double)nThres * 0.1) / 48.0);
+			double dYic = (1.0 + ((double)nThres * 0.1) / CMP_DB_SCALE);
 			double dYir = 1.0/dRatio;
 			// Output at the 0 dB edge: above threshold the rise is divided by the ratio, so ratio
 			// 2 with dYic 0.5 gives 0.75.
@@ -103,14 +103,14 @@ namespace aFrameEdit
 			// side of the threshold; a knee of 0 gives no intermediate points and the curve bends
 			// sharply at the threshold.
 			double dKnee = CMP_DB_KNEE * (double)nKnee / 2.0;
-			double dKneeSt = (dThresDB - dKnee)/48.0 + 1.0;
-			double dKneeEd = (dThresDB + dKnee)/48.0 + 1.0;
-			double dKneeRmPoint = dYic + (dKnee/48.0)/dRatio;
+			double dKneeSt = (dThresDB - dKnee)/CMP_DB_SCALE + 1.0;
+			double dKneeEd = (dThresDB + dKnee)/CMP_DB_SCALE + 1.0;
+			double dKneeRmPoint = dYic + (dKnee/CMP_DB_SCALE)/dRatio;
 	
 			// Graph units: 192 pixels span 48 dB, i.e. 4 per dB, matching the axis maximum and the
 			// 24-unit (6 dB) grid.
-			double dKnXp = 192 * dKneeSt;
-			double dKnYp = 192 * (dKneeSt+dStartYp);
+			double dKnXp = XPOINT * dKneeSt;
+			double dKnYp = YPOINT * (dKneeSt+dStartYp);
 
 			double dYir1 = 1.0 - dYir;
 
@@ -120,7 +120,7 @@ namespace aFrameEdit
 
 
 			nDynPx[0] = 0;
-			nDynPy[0] = (int)(192 * dStartYp + 0.5);
+			nDynPy[0] = (int)(YPOINT * dStartYp + 0.5);
 
 			int i;
 			for(i=0; i<nKneeDiv; i++){
@@ -133,12 +133,12 @@ namespace aFrameEdit
 				nDynPy[1+i] = (int)(dKnYp + (double)nKneeDiv*dYpt + 0.5);
 			}
 			// kneeStart
-			nDynPx[1+i] = (int)(192.0 * dKneeEd + 0.5);
-			nDynPy[1+i] = (int)(192.0 * (dKneeRmPoint + dStartYp) + 0.5);
+			nDynPx[1+i] = (int)(XPOINT * dKneeEd + 0.5);
+			nDynPy[1+i] = (int)(YPOINT * (dKneeRmPoint + dStartYp) + 0.5);
 
 			//kneeEndto
-			nDynPx[2+i] = 192;
-			nDynPy[2+i] = (int)(192.0 * (dSlopEnd + dStartYp) + 0.5);
+			nDynPx[2+i] = XPOINT;
+			nDynPy[2+i] = (int)(YPOINT * (dSlopEnd + dStartYp) + 0.5);
 
 			// Start point, knee points, knee end and right edge, so nDynPx/nDynPy must hold at
 			// least nKneeDiv+3 entries.

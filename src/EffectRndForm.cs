@@ -165,11 +165,11 @@ namespace aFrameEdit
                     Int32 powIdx = rnd.Next(RAND_MAX) % 88 + 1;
                     Rnd[i] = owner.MixPowTable[powIdx];
                     double env = Math.Max(1, (double)Org[i]);
-                    double dest = (double)Rnd[i];
+                    double dest = Rnd[i];
                     // Geometric blend: env * (dest/env)^(rate/100). At 0% the value stays at env,
                     // at 100% it lands on dest. Example: env 100, dest 400, rate 50 gives 100 * 2
                     // = 200. env is clamped to at least 1 so the division never hits zero.
-                    owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, (double)rate / 100.0) + 0.5);
+                    owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, rate / 100.0) + 0.5);
                 }
                 else
                 {
@@ -219,8 +219,8 @@ namespace aFrameEdit
                         Int32 powIdx = rnd.Next(RAND_MAX) % 128 + 1;
                         Rnd[i] = owner.MixPowTable[powIdx];
                         double env = Math.Max(1, (double)Org[i]);
-                        double dest = (double)Rnd[i];
-                        owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, (double)rate / 100.0) + 0.5);
+                        double dest = Rnd[i];
+                        owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, rate / 100.0) + 0.5);
                     }
                 }
                 else
@@ -269,8 +269,8 @@ namespace aFrameEdit
                     Int32 powNum = rnd.Next(RAND_MAX) % 57 + 20;
                     Rnd[i] = owner.MixPowTable[powNum];
                     double env = Math.Max(1, (double)Org[i]);
-                    double dest = (double)Rnd[i];
-                    owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, (double)rate / 100.0) + 0.5);
+                    double dest = Rnd[i];
+                    owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, rate / 100.0) + 0.5);
                 }
                 else if (i == 5)
                 {
@@ -279,8 +279,8 @@ namespace aFrameEdit
                     Int32 powNum = rnd.Next(RAND_MAX) % 53 + 88;
                     Rnd[i] = owner.MixPowTable[powNum];
                     double env = Math.Max(1, (double)Org[i]);
-                    double dest = (double)Rnd[i];
-                    owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, (double)rate / 100.0) + 0.5);
+                    double dest = Rnd[i];
+                    owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, rate / 100.0) + 0.5);
                 }
             }
         }
@@ -349,8 +349,8 @@ namespace aFrameEdit
                     Int32 powNum = rnd.Next(RAND_MAX) % (89 - 48) + 48;
                     Rnd[i] = owner.MixPowTable[powNum];
                     double env = Math.Max(1, (double)Org[i]);
-                    double dest = (double)Rnd[i];
-                    owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, (double)rate / 100.0) + 0.5);
+                    double dest = Rnd[i];
+                    owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, rate / 100.0) + 0.5);
                 }
                 else if (i == 3)
                 {
@@ -359,8 +359,8 @@ namespace aFrameEdit
                     Int32 powNum = rnd.Next(RAND_MAX) % (117 - 88) + 88;
                     Rnd[i] = owner.MixPowTable[powNum];
                     double env = Math.Max(1, (double)Org[i]);
-                    double dest = (double)Rnd[i];
-                    owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, (double)rate / 100.0) + 0.5);
+                    double dest = Rnd[i];
+                    owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, rate / 100.0) + 0.5);
                 }
             }
         }
@@ -396,8 +396,8 @@ namespace aFrameEdit
                     Int32 powNum = rnd.Next(RAND_MAX) % 79 + 1;
                     Rnd[i] = owner.MixPowTable[powNum];
                     double env = Math.Max(1, (double)Org[i]);
-                    double dest = (double)Rnd[i];
-                    owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, (double)rate / 100.0) + 0.5);
+                    double dest = Rnd[i];
+                    owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, rate / 100.0) + 0.5);
                 }
                 else if (i == 3)
                 {
@@ -413,8 +413,8 @@ namespace aFrameEdit
                         Int32 powNum = rnd.Next(RAND_MAX) % 131 + 1;
                         Rnd[i] = owner.MixPowTable[powNum];
                         double env = Math.Max(1, (double)Org[i]);
-                        double dest = (double)Rnd[i];
-                        owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, (double)rate / 100.0) + 0.5);
+                        double dest = Rnd[i];
+                        owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, rate / 100.0) + 0.5);
                     }
                 }
             }
@@ -452,8 +452,8 @@ namespace aFrameEdit
                         Int32 powNum = rnd.Next(RAND_MAX) % 131 + 1;
                         Rnd[i] = owner.MixPowTable[powNum];
                         double env = Math.Max(1, (double)Org[i]);
-                        double dest = (double)Rnd[i];
-                        owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, (double)rate / 100.0) + 0.5);
+                        double dest = Rnd[i];
+                        owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, rate / 100.0) + 0.5);
                     }
                 }
                 else
@@ -519,8 +519,8 @@ namespace aFrameEdit
                     Int32 powNum = rnd.Next(RAND_MAX) % 131 + 1;
                     Rnd[i] = owner.MixPowTable[powNum];
                     double env = Math.Max(1, (double)Org[i]);
-                    double dest = (double)Rnd[i];
-                    owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, (double)rate / 100.0) + 0.5);
+                    double dest = Rnd[i];
+                    owner.currentToneData.effectToneData.pVal[i] = (int)(env * Math.Pow(dest / env, rate / 100.0) + 0.5);
                 }
             }
         }

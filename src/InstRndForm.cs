@@ -257,7 +257,7 @@ namespace aFrameEdit
                 {
                     case 0:// NA_MAIN_OP_DETUNE
                         // Detune is always set to the center value 50, whatever the rate.
-                        ownerForm.currentToneData.instToneData.pVal[0] = (short)50;
+                        ownerForm.currentToneData.instToneData.pVal[0] = 50;
                         break;
                     case 1:// NA_OP_TYPE
                         this.randParamTypeSR(pIdx, rate);// 0 - 5
@@ -280,7 +280,7 @@ namespace aFrameEdit
                         ownerForm.currentToneData.instToneData.pVal[10] = 0;// 0 UNVISIBLE
                         break;
                     case 11:// NA_OP_CUTOFF_KF
-                        ownerForm.currentToneData.instToneData.pVal[pIdx] = (short)0;
+                        ownerForm.currentToneData.instToneData.pVal[pIdx] = 0;
                         break;
                     default:
                         break;
@@ -305,7 +305,7 @@ namespace aFrameEdit
                 switch (pIdx)
                 {
                     case 12:// NA_SUB_OP_DETUNE
-                        ownerForm.currentToneData.instToneData.pVal[pIdx] = (short)50;// spacial case
+                        ownerForm.currentToneData.instToneData.pVal[pIdx] = 50;// spacial case
                         break;
                     case 13:// NA_OP_TYPE
                         this.randParamTypeSR(pIdx, rate);// 0 - 5
@@ -346,7 +346,7 @@ namespace aFrameEdit
                         ownerForm.currentToneData.instToneData.pVal[pIdx] = 0;// 0 UNVISIBLE
                         break;
                     case 23:// NA_OP_CUTOFF_KF
-                        ownerForm.currentToneData.instToneData.pVal[pIdx] = (short)0;
+                        ownerForm.currentToneData.instToneData.pVal[pIdx] = 0;
                         break;
                     default:
                         break;
@@ -369,7 +369,7 @@ namespace aFrameEdit
                 switch (pIdx)
                 {
                     case 26:
-                        ownerForm.currentToneData.instToneData.pVal[pIdx] = (short)50;// spacial case
+                        ownerForm.currentToneData.instToneData.pVal[pIdx] = 50;// spacial case
                         break;
                     case 27:// NA_OP_TYPE
                         this.randParamTypeSR(pIdx, rate);// 0 - 5
@@ -429,7 +429,7 @@ namespace aFrameEdit
                         this.randParamRatioSR(pIdx, rate);
                         break;
                     case 74:
-                        ownerForm.currentToneData.instToneData.pVal[pIdx] = (short)100;
+                        ownerForm.currentToneData.instToneData.pVal[pIdx] = 100;
                         break;
                     case 75:
                     case 76:

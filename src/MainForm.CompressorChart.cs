@@ -85,15 +85,15 @@ namespace aFrameEdit
 
 		int GetPointcmpGraph(int nLevel, int nThres, int nRatio, int nKnee)
 		{
-			double dThresDB = (double)nThres * 0.1;
-			double dLevelDB = (double)nLevel * 0.1;
+			double dThresDB = nThres * 0.1;
+			double dLevelDB = nLevel * 0.1;
 			double dRatio = this.dRatioValueTable[nRatio];
 			// The level setting shifts the whole curve vertically by its fraction of 48 dB.
 			double dStartYp = dLevelDB / CMP_DB_SCALE;
 		
 			// Threshold position as a fraction of the 48 dB span, e.g. a threshold value of -240
 			// (-24 dB) gives 0.5.
-			double dYic = (1.0 + ((double)nThres * 0.1) / CMP_DB_SCALE);
+			double dYic = (1.0 + (nThres * 0.1) / CMP_DB_SCALE);
 			double dYir = 1.0/dRatio;
 			// Output at the 0 dB edge: above threshold the rise is divided by the ratio, so ratio
 			// 2 with dYic 0.5 gives 0.75.
@@ -102,7 +102,7 @@ namespace aFrameEdit
 			// Knee width in dB is half the knee setting times CMP_DB_KNEE, split evenly either
 			// side of the threshold; a knee of 0 gives no intermediate points and the curve bends
 			// sharply at the threshold.
-			double dKnee = CMP_DB_KNEE * (double)nKnee / 2.0;
+			double dKnee = CMP_DB_KNEE * nKnee / 2.0;
 			double dKneeSt = (dThresDB - dKnee)/CMP_DB_SCALE + 1.0;
 			double dKneeEd = (dThresDB + dKnee)/CMP_DB_SCALE + 1.0;
 			double dKneeRmPoint = dYic + (dKnee/CMP_DB_SCALE)/dRatio;
@@ -124,13 +124,13 @@ namespace aFrameEdit
 
 			int i;
 			for(i=0; i<nKneeDiv; i++){
-				double dr = (double)i / (double)nKneeDiv;
+				double dr = (double)i / nKneeDiv;
 				// Blends a quadratic ease from slope 1 at dr=0 toward slope 1/ratio, giving a
 				// smooth bend; dr runs from 0 up to just below 1.
 				double dYpt = (dYir1*0.5*dr*(2.0-dr) + dYir*dr);
 		
-				nDynPx[1+i] = (int)(dKnXp + (double)nKneeDiv*dr + 0.5);
-				nDynPy[1+i] = (int)(dKnYp + (double)nKneeDiv*dYpt + 0.5);
+				nDynPx[1+i] = (int)(dKnXp + nKneeDiv*dr + 0.5);
+				nDynPy[1+i] = (int)(dKnYp + nKneeDiv*dYpt + 0.5);
 			}
 			// kneeStart
 			nDynPx[1+i] = (int)(XPOINT * dKneeEd + 0.5);

@@ -506,9 +506,9 @@ namespace aFrameEdit {
                   // remainder is the offset from that note. For -1230 the note is 12 and the
                   // offset "+30". For -1250 the note is 13 and the offset "-50". noteNum must be a
                   // valid index into chNoteNumTxt.
-                  noteNum =((int)(((double)-value + 50.0) / 100.0));
+                  noteNum =((int)((-value + 50.0) / 100.0));
                   noteNumStr = this.chNoteNumTxt[noteNum];
-                  centValTmp = (int)(-value - ((double)noteNum * 100.0));
+                  centValTmp = (int)(-value - (noteNum * 100.0));
                   // A zero or positive offset gets an explicit "+". A negative one already carries
                   // its own "-" from formatting.
                   centStr = (centValTmp >= 0)?

@@ -67,11 +67,10 @@ namespace aFrameEdit
         public int cvtHzToCent(int freq)
         {
             // Reference: Cent value to frequency conversion
-            double a = (double)freq;
             // The cent value is 1200 * log2(freq / masterHz) + 6900, rounded by truncating after
             // adding 0.5. A freq of 0 or less makes the logarithm -infinity or NaN before the int
             // cast.
-            int retVal = (int)((double)1200 * Math.Log10( a / masterHz) / Math.Log10(2) + 6900.5);
+            int retVal = (int)(1200 * Math.Log10(freq / masterHz) / Math.Log10(2) + 6900.5);
             return 0 - retVal;
         }
 
@@ -82,7 +81,7 @@ namespace aFrameEdit
         public int cvtCentToHz(int cent)
         {
             int b = 0 - (cent) - 6900;
-            return (int)(masterHz * Math.Pow(2, ((double)b / (double)1200)) + 0.5);
+            return (int)(masterHz * Math.Pow(2, b / 1200.0) + 0.5);
         }
 
         /// <summary>
@@ -91,23 +90,23 @@ namespace aFrameEdit
         /// </summary>
         public int cvtHzToRatio(int tune, int freq)
         {
-            // This local masterHz hides the class member. The base pitch comes only from tune.
-            double masterHz;
+            // The base pitch comes only from tune.
+            double baseHz;
             // A positive tune is taken as a frequency in Hz. Zero or a negative tune is taken as a
             // negated cent value relative to 440 Hz, the same encoding cvtCentToHz reads.
             if (tune > 0)
             {
-                masterHz = (double)tune;
+                baseHz = tune;
             }
             else
             {
                 // For example, tune = -6900 gives tuneTmp 0 and a base of 440 Hz, while tune =
                 // -8100 gives tuneTmp 1200 and a base of 880 Hz.
                 int tuneTmp = tune * -1 - 6900;
-                masterHz = 440 * Math.Pow(2, ((double)tuneTmp / (double)1200));
+                baseHz = masterHz * Math.Pow(2, tuneTmp / 1200.0);
             }
             // Example: freq 660 over a base of 440 gives 150.
-            int freqRatio = (int)((double)freq / masterHz * 100 + 0.5);// 0.5を足して切り上げるが。。
+            int freqRatio = (int)(freq / baseHz * 100 + 0.5);// 0.5を足して切り上げるが。。
             if (freqRatio < 10)
             {
                 freqRatio = 10;
@@ -118,7 +117,7 @@ namespace aFrameEdit
             }
             // The negation marks the value as a ratio rather than a plain frequency. This is the
             // same sign convention that cvtRatioToHz undoes.
-            return (int)((double)freqRatio * (-1));
+            return -freqRatio;
         }
 
         /// <summary>
@@ -127,20 +126,20 @@ namespace aFrameEdit
         /// </summary>
         public int cvtRatioToHz(int tune, int ratio, int min)
         {
-            double masterHz;
+            double baseHz;
             if (tune > 0)
             {
-                masterHz = (double)tune;
+                baseHz = tune;
             }
             else
             {
                 int tuneTmp = tune * -1 - 6900;
-                masterHz = 440 * Math.Pow(2, ((double)tuneTmp / (double)1200));
+                baseHz = masterHz * Math.Pow(2, tuneTmp / 1200.0);
             }
             // The stored ratio is negative, so it is flipped back to a positive percentage. For
             // example, -150 with a 440 Hz base gives 660 Hz.
             int ratioTmp = ratio * -1;
-            int baseFreq = (int)(masterHz * (double)ratioTmp / 100 + 0.5);// 0.5を足して切り上げるが。。
+            int baseFreq = (int)(baseHz * ratioTmp / 100 + 0.5);// 0.5を足して切り上げるが。。
             // The lower bound comes from the caller, but the upper bound of 12544 is fixed.
             if (baseFreq < min)
             {
@@ -386,20 +385,20 @@ namespace aFrameEdit
             switch (paramIdx)
             {
                 case 4:
-                    retVal = ((double)value) * 0.1;
+                    retVal = value * 0.1;
                     break;
                 case 5:
                 case 17:
-                    retVal = ((double)value) * 0.01;
+                    retVal = value * 0.01;
                     break;
                 // Index 71 and 72 are stored negated, as getAtdaValueString and
                 // cvtAtdaTextToParamVal show.
                 case 71:
                 case 72:
-                    retVal = ((double)value) * -0.01;
+                    retVal = value * -0.01;
                     break;
                 default:
-                    retVal = (double)value;
+                    retVal = value;
                     break;
             }
             return retVal;
@@ -711,7 +710,7 @@ namespace aFrameEdit
                     retTxt = value.ToString("D");
                     break;
                 case                                             4: // EQ LOW GAIN(-12.8-12.7dB)
-                    tmpVal = (double)value * 0.1;
+                    tmpVal = value * 0.1;
                     retTxt = tmpVal.ToString("0.0");
                     break;
                 case                                            16: // CLSFC SENS(-64-63)
@@ -726,7 +725,7 @@ namespace aFrameEdit
                     break;
                 case                                            39: // SEL TIME VDLY(-102.4-102.3ms)
                 case                                            42: // SEL TIME BPM(-102.4-102.3?)
-                    tmpVal = (double)value * 0.1;
+                    tmpVal = value * 0.1;
                     // Positive values get an explicit "+", while zero and negative values show
                     // their own sign or none.
                     if (tmpVal > 0)
@@ -741,7 +740,7 @@ namespace aFrameEdit
                     break;
                 case                                             5: // EQ MID GAIN(-12.80        - +12.75dB)
                 case                                            17: // EQ HIGH GAIN(-12.80        - +12.75dB)
-                    tmpVal = (double)value * 0.01;
+                    tmpVal = value * 0.01;
                     if (tmpVal > 0)
                     {
                         retTxt = "+";
@@ -755,7 +754,7 @@ namespace aFrameEdit
                 case                                            31: // SEL TIME(0.0-409.4msec)
                 case                                            40: // SEL A(0.0-409.4msec)
                 case                                            43: // SEL B(0.0-409.4msec)
-                    tmpVal = (double)value * 0.1;
+                    tmpVal = value * 0.1;
                     retTxt = tmpVal.ToString("0.0");
                     break;
                 case 6: // EQ MID FREQ(      200 -      6000)
@@ -825,7 +824,7 @@ namespace aFrameEdit
                 case 71: // VD1FD1_L_LEVEL
                 case 72: // VD1FD1_R_LEVEL
                     // Stored negated with two implied decimals, so -25 displays as "0.25".
-                    tmpVal = (double)value * 0.01 * (-1);
+                    tmpVal = value * 0.01 * (-1);
                     retTxt = tmpVal.ToString("0.00");
                     break;
                 default:
@@ -853,17 +852,17 @@ namespace aFrameEdit
                 case 13: // Density
                 case 20: // R Delay
                 case 21: // Diffusion
-                    retVal = (double)value;
+                    retVal = value;
                     break;
                 case 17: // T Delay
                 case 22: // Time
-                    retVal = ((double)value) * 0.1;
+                    retVal = value * 0.1;
                     break;
                 case 4: // HF RDmp
-                    retVal = ((double)value) * 0.01;
+                    retVal = value * 0.01;
                     break;
                 default:
-                    retVal = (double)value;
+                    retVal = value;
                     break;
             }
             return retVal;
@@ -900,7 +899,7 @@ namespace aFrameEdit
             switch (paramIdx)
             {
                 case 0: // Pan
-                    retTxt = ((double)value * 0.1).ToString("0.0");
+                    retTxt = (value * 0.1).ToString("0.0");
                     break;
                 case 1: // Level
                 case 12: // Size
@@ -909,7 +908,7 @@ namespace aFrameEdit
                     retTxt = value.ToString();
                     break;
                 case 20: // R Delay
-                    retTxt = ((double)value * 0.1).ToString("0.0");
+                    retTxt = (value * 0.1).ToString("0.0");
                     break;
                 default:
                     retTxt = value.ToString();
@@ -958,18 +957,18 @@ namespace aFrameEdit
                 case 14: // Run.HPF
                 case 23: // Dmp.LPF
                 case 24: // Dmp.HPF
-                    retVal = (double)value;
+                    retVal = value;
                     break;
                 case 8: // L.Delay
                 case 20: // L Tune
                 case 25: // R Tune
-                    retVal = ((double)value) * 0.1;
+                    retVal = value * 0.1;
                     break;
                 case 4: // HF DMP
-                    retVal = ((double)value) * 0.01;
+                    retVal = value * 0.01;
                     break;
                 default:
-                    retVal = (double)value;
+                    retVal = value;
                     break;
             }
             return retVal;
@@ -1017,7 +1016,7 @@ namespace aFrameEdit
                 case 1: // Level
                 case 2: // Rv.LVL
                 case 23: // Dmp.LPF
-                    retTxt = ((double)value * 0.1).ToString("0.0");
+                    retTxt = (value * 0.1).ToString("0.0");
                     break;
                 default:
                     retTxt = value.ToString();
@@ -1060,15 +1059,15 @@ namespace aFrameEdit
                 case 3: // Pan
                 case 16: // Hi.Damp
                 case 17: // Beat
-                    retVal = (double)value;
+                    retVal = value;
                     break;
                 case 1: // Level
                 case 13: // Depth
                 case 18: // Phase
-                    retVal = ((double)value) * 0.1;
+                    retVal = value * 0.1;
                     break;
                 default:
-                    retVal = (double)value;
+                    retVal = value;
                     break;
             }
             return retVal;
@@ -1105,7 +1104,7 @@ namespace aFrameEdit
                     retTxt = value.ToString();
                     break;
                 case 16: // Hi.Damp
-                    retTxt = ((double)value * 0.1).ToString("0.0");
+                    retTxt = (value * 0.1).ToString("0.0");
                     break;
                 default:
                     retTxt = value.ToString();
@@ -1142,14 +1141,14 @@ namespace aFrameEdit
                 case 9: // Depth
                 case 18: // Hi.Damp
                 case 19: // Beat
-                    retVal = (double)value;
+                    retVal = value;
                     break;
                 case 15: // Depth
                 case 20: // Feedback
-                    retVal = ((double)value) * 0.1;
+                    retVal = value * 0.1;
                     break;
                 default:
-                    retVal = (double)value;
+                    retVal = value;
                     break;
             }
             return retVal;
@@ -1189,7 +1188,7 @@ namespace aFrameEdit
                     retTxt = value.ToString();
                     break;
                 case 18: // Hi.Damp
-                    retTxt = ((double)value * 0.1).ToString("0.0");
+                    retTxt = (value * 0.1).ToString("0.0");
                     break;
                 default:
                     retTxt = value.ToString();
@@ -1230,14 +1229,14 @@ namespace aFrameEdit
                 case 10: // Depth
                 case 19: // Hi.Damp
                 case 20: // Beat
-                    retVal = (double)value;
+                    retVal = value;
                     break;
                 case 16: // Depth
                 case 21: // Feedback
-                    retVal = ((double)value) * 0.1;
+                    retVal = value * 0.1;
                     break;
                 default:
-                    retVal = (double)value;
+                    retVal = value;
                     break;
             }
             return retVal;
@@ -1277,7 +1276,7 @@ namespace aFrameEdit
                     retTxt = value.ToString();
                     break;
                 case 19: // Hi.Damp
-                    retTxt = ((double)value * 0.1).ToString("0.0");
+                    retTxt = (value * 0.1).ToString("0.0");
                     break;
                 default:
                     retTxt = value.ToString();
@@ -1318,14 +1317,14 @@ namespace aFrameEdit
                 case 8: // Top F
                 case 17: // Hi.Damp
                 case 18: // Beat
-                    retVal = (double)value;
+                    retVal = value;
                     break;
                 case 14: // Freq Sens
                 case 19: // Feedback
-                    retVal = ((double)value) * 0.1;
+                    retVal = value * 0.1;
                     break;
                 default:
-                    retVal = (double)value;
+                    retVal = value;
                     break;
             }
             return retVal;
@@ -1365,7 +1364,7 @@ namespace aFrameEdit
                     break;
                 case 4: // Init Freq
                 case 17: // Hi.Damp
-                    retTxt = ((double)value * 0.1).ToString("0.0");
+                    retTxt = (value * 0.1).ToString("0.0");
                     break;
                 default:
                     retTxt = value.ToString();
@@ -1405,17 +1404,17 @@ namespace aFrameEdit
                 case 39: // Run.HPF
                 case 48: // Dmp.LPF
                 case 49: // Dmp.HPF
-                    retVal = (double)value;
+                    retVal = value;
                     break;
                 case 45:
                 case 50: // Feedback
-                    retVal = ((double)value) * 0.1;
+                    retVal = value * 0.1;
                     break;
                 case 32:
-                    retVal = ((double)value) * 0.01;
+                    retVal = value * 0.01;
                     break;
                 default:
-                    retVal = (double)value;
+                    retVal = value;
                     break;
             }
             return retVal;
@@ -1467,7 +1466,7 @@ namespace aFrameEdit
                 case 9: // Tap10 Delay
                 case 10: // Level
                 case 48: // Dmp.LPF
-                    retTxt = ((double)value * 0.1).ToString("0.0");
+                    retTxt = (value * 0.1).ToString("0.0");
                     break;
                 case 21: // Tap1 Pan
                 case 22: // Tap2 Pan
@@ -1483,7 +1482,7 @@ namespace aFrameEdit
                     retTxt = chPanTxt[value];
                     break;
                 case 32:
-                    retTxt = ((double)value * 0.01).ToString("0.00");
+                    retTxt = (value * 0.01).ToString("0.00");
                     break;
                 default:
                     retTxt = value.ToString();
@@ -1534,14 +1533,14 @@ namespace aFrameEdit
                 case 11: // Density
                 case 19: // Decay
                 case 20: // Right Delay
-                    retVal = (double)value;
+                    retVal = value;
                     break;
                 case 16: // Left Delay
                 case 21: // Width
-                    retVal = ((double)value) * 0.1;
+                    retVal = value * 0.1;
                     break;
                 default:
-                    retVal = (double)value;
+                    retVal = value;
                     break;
             }
             return retVal;
@@ -1581,7 +1580,7 @@ namespace aFrameEdit
                     break;
                 case 4:// Size
                 case 19: // Decay
-                    retTxt = ((double)value * 0.1).ToString("0.0");
+                    retTxt = (value * 0.1).ToString("0.0");
                     break;
                 default:
                     retTxt = value.ToString();
@@ -1622,14 +1621,14 @@ namespace aFrameEdit
                 case 4: // Level
                 case 15: // Decay
                 case 16: // Delay
-                    retVal = (double)value;
+                    retVal = value;
                     break;
                 case 12: // Wide
                 case 17: // Hi.Ratio
-                    retVal = ((double)value) * 0.1;
+                    retVal = value * 0.1;
                     break;
                 default:
-                    retVal = (double)value;
+                    retVal = value;
                     break;
             }
             return retVal;
@@ -1666,7 +1665,7 @@ namespace aFrameEdit
                 case 3: // Lo.Crs
                 case 4: // Level
                 case 15: // Decay
-                    retTxt = ((double)value * 0.1).ToString("0.0");
+                    retTxt = (value * 0.1).ToString("0.0");
                     break;
                 case 16: // Delay
                     retTxt = value.ToString();

@@ -700,31 +700,31 @@ namespace aFrameEdit
                 case 66: // USER PAN(-64-63)
                     retTxt = chPanTxt[value];
                     break;
-                case                                             3: // EQ LOW FREQ(20-600)
-                case                                            15: // VELO SENS(-64-63)
-                case                                            28: // FINE KEY0(-16384-16383)
-                case                                            38: // FINE KEY1(-16384-16383)
-                case                                            41: // FINE KEY2(-16384-16383)
-                case                                            44: // FINE KEY3(-16384-16383)
-                case                                            45: // KEY XFADE WIDTH
+                case 3: // EQ LOW FREQ(20-600)
+                case 15: // VELO SENS(-64-63)
+                case 28: // FINE KEY0(-16384-16383)
+                case 38: // FINE KEY1(-16384-16383)
+                case 41: // FINE KEY2(-16384-16383)
+                case 44: // FINE KEY3(-16384-16383)
+                case 45: // KEY XFADE WIDTH
                     retTxt = value.ToString("D");
                     break;
-                case                                             4: // EQ LOW GAIN(-12.8-12.7dB)
+                case 4: // EQ LOW GAIN(-12.8-12.7dB)
                     tmpVal = value * 0.1;
                     retTxt = tmpVal.ToString("0.0");
                     break;
-                case                                            16: // CLSFC SENS(-64-63)
-                case                                            29: // CLSFC0(0-127)
-                case                                            30: // CLSFC1(0-127)
+                case 16: // CLSFC SENS(-64-63)
+                case 29: // CLSFC0(0-127)
+                case 30: // CLSFC1(0-127)
                     retTxt = value.ToString("D");
                     break;
-                case                                            24: // FINE CUTOFF(-128-127)
-                case                                            36: // CFX SND(0-127)
-                case                                            47: // NOTE SHIFT(-24-24)
+                case 24: // FINE CUTOFF(-128-127)
+                case 36: // CFX SND(0-127)
+                case 47: // NOTE SHIFT(-24-24)
                     retTxt = value.ToString("D");
                     break;
-                case                                            39: // SEL TIME VDLY(-102.4-102.3ms)
-                case                                            42: // SEL TIME BPM(-102.4-102.3?)
+                case 39: // SEL TIME VDLY(-102.4-102.3ms)
+                case 42: // SEL TIME BPM(-102.4-102.3?)
                     tmpVal = value * 0.1;
                     // Positive values get an explicit "+", while zero and negative values show
                     // their own sign or none.
@@ -738,8 +738,8 @@ namespace aFrameEdit
                     }
                     retTxt = retTxt + tmpVal.ToString("0.0");
                     break;
-                case                                             5: // EQ MID GAIN(-12.80        - +12.75dB)
-                case                                            17: // EQ HIGH GAIN(-12.80        - +12.75dB)
+                case 5: // EQ MID GAIN(-12.80        - +12.75dB)
+                case 17: // EQ HIGH GAIN(-12.80        - +12.75dB)
                     tmpVal = value * 0.01;
                     if (tmpVal > 0)
                     {
@@ -751,38 +751,38 @@ namespace aFrameEdit
                     }
                     retTxt = retTxt + tmpVal.ToString("0.00");
                     break;
-                case                                            31: // SEL TIME(0.0-409.4msec)
-                case                                            40: // SEL A(0.0-409.4msec)
-                case                                            43: // SEL B(0.0-409.4msec)
+                case 31: // SEL TIME(0.0-409.4msec)
+                case 40: // SEL A(0.0-409.4msec)
+                case 43: // SEL B(0.0-409.4msec)
                     tmpVal = value * 0.1;
                     retTxt = tmpVal.ToString("0.0");
                     break;
                 case 6: // EQ MID FREQ(      200 -      6000)
                 case 7: // EQ MID Q      (0.05-      9.90)
                 case 8: // EQ HIGH FREQ(     800 -     20000)
-                case                                            18: // GUIDE BEN(-64-63)
-                case                                            19: // GUIDE FREQ(-64-63)
-                case                                            20: // COMP WET(0-127)
-                case                                            25: // EG INT(-64-63)
-                case                                            32: // PN START PHASE
-                case                                            33: // PB START PHASE
-                case                                            34: // TI VELO(-128-127)
-                case                                            37: // CFX CUTOFF(0-127)
-                case                                            46: // POLY MODE
-                case                                            48: // KEY ASSIGN GROUP(0-54)
-                case                                            58: // PRG MAP START
-                case                                            59: // PRG MAP END
-                case                                            60: // FVF ATTACK TIME(0-99)
-                case                                            61: // FVF DECAY TIME(0-99)
-                case                                            62: // FVF DECAY LEVEL(0-99)
-                case                                            63: // FVF RELEASE TIME(0-99)
-                case                                            64: // FAF ATTACK TIME(0-99)
-                case                                            65: // FAF DECAY TIME(0-99)
+                case 18: // GUIDE BEN(-64-63)
+                case 19: // GUIDE FREQ(-64-63)
+                case 20: // COMP WET(0-127)
+                case 25: // EG INT(-64-63)
+                case 32: // PN START PHASE
+                case 33: // PB START PHASE
+                case 34: // TI VELO(-128-127)
+                case 37: // CFX CUTOFF(0-127)
+                case 46: // POLY MODE
+                case 48: // KEY ASSIGN GROUP(0-54)
+                case 58: // PRG MAP START
+                case 59: // PRG MAP END
+                case 60: // FVF ATTACK TIME(0-99)
+                case 61: // FVF DECAY TIME(0-99)
+                case 62: // FVF DECAY LEVEL(0-99)
+                case 63: // FVF RELEASE TIME(0-99)
+                case 64: // FAF ATTACK TIME(0-99)
+                case 65: // FAF DECAY TIME(0-99)
                     retTxt = value.ToString("D");
                     break;
-                case                                            55: // IF RATE MOD MODE
-                case                                            56: // IF MOD MODE
-                case                                            57: // PF MOD MODE
+                case 55: // IF RATE MOD MODE
+                case 56: // IF MOD MODE
+                case 57: // PF MOD MODE
                     getModeAndValue(value, out modeId, out valId);
                     retTxt = valId.ToString("D");
                     break;
@@ -798,9 +798,9 @@ namespace aFrameEdit
                     }
                     retTxt = retTxt + value.ToString();
                     break;
-                case                                            10: // COMP BYPASS
-                case                                            22: // COMPLESSOR   
-                case                                            35: // CFX MODE
+                case 10: // COMP BYPASS
+                case 22: // COMPLESSOR   
+                case 35: // CFX MODE
                     if (value == 0)
                     {
                         retTxt = "OFF";

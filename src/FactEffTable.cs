@@ -230,7 +230,7 @@ namespace aFrameEdit {
 			int currentRow = e.RowIndex;
 			// The row index is used directly as an index into I_FactPrjToneInfo, so grid order
 			// must match table order. Sorting is disabled for that reason.
-			parent.currentToneDataCopyForCancel.instToneData.setPatchdata(ref factInstTbl.I_FactPrjToneInfo[currentRow]);
+			parent.currentToneDataCopyForCancel.instToneData.setPatchData(ref factInstTbl.I_FactPrjToneInfo[currentRow]);
 			String chkSum = parent.currentToneDataCopyForCancel.instToneData.calcCheckSum().ToString()+"\r\n";
 			parent.setEditBuff(0, (parent.currentToneDataCopyForCancel.instToneData.getStringData() + chkSum));
 		}

@@ -64,7 +64,7 @@ namespace aFrameEdit
             int selectedIndex = e.RowIndex;
             // Each row entered is written straight to the device as a live preview; the row index
             // doubles as the index into the factory table.
-            mainForm.currentToneDataCopyForCancel.effectToneData.setPatchdata(ref factEffectTbl.E_FactPrjToneInfo[selectedIndex]);
+            mainForm.currentToneDataCopyForCancel.effectToneData.setPatchData(ref factEffectTbl.E_FactPrjToneInfo[selectedIndex]);
 
             string checkSumPart = mainForm.currentToneDataCopyForCancel.effectToneData.calcCheckSum().ToString() + "\r\n";
 

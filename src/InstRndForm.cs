@@ -76,7 +76,7 @@ namespace aFrameEdit
             ownerForm.enableComboboxInstName();
         }
 
-        private void randParamLinerSR(int idx, short rate)// min max
+        private void randParamLinearSR(int idx, short rate)// min max
         {
             Random r1 = random;
             MainForm ownerForm = (MainForm)Owner;
@@ -183,7 +183,7 @@ namespace aFrameEdit
             ownerForm.currentToneData.instToneData.pVal[idx] = (int)((org * Math.Pow((rnd / org), rate / 100.0)) + 0.5);
         }
 
-        private void randParamLiner100SR(int idx, short rate)
+        private void randParamLinear100SR(int idx, short rate)
         {
             Random r1 = random;
             MainForm ownerForm = (MainForm)Owner;
@@ -268,7 +268,7 @@ namespace aFrameEdit
                     case 6:// NA_OP_VOLUME
                     case 7:// NA_OP_PAN
                     case 8:// NA_OP_WG_SW0
-                        this.randParamLinerSR(pIdx, rate);		// 0 - 100
+                        this.randParamLinearSR(pIdx, rate);		// 0 - 100
                         break;
                     case 3:// NA_OP_FX_INTENSITY
                         this.randParamFreqSR(pIdx, rate);
@@ -305,7 +305,7 @@ namespace aFrameEdit
                 switch (pIdx)
                 {
                     case 12:// NA_SUB_OP_DETUNE
-                        ownerForm.currentToneData.instToneData.pVal[pIdx] = 50;// spacial case
+                        ownerForm.currentToneData.instToneData.pVal[pIdx] = 50;// special case
                         break;
                     case 13:// NA_OP_TYPE
                         this.randParamTypeSR(pIdx, rate);// 0 - 5
@@ -316,7 +316,7 @@ namespace aFrameEdit
                     case 19:// NA_OP_VOLUME
                     case 20:// NA_OP_PAN
                     case 24:// NA_OP_WG_SW0
-                        this.randParamLinerSR(pIdx, rate);		// 0 - 100
+                        this.randParamLinearSR(pIdx, rate);		// 0 - 100
                         break;
                     case 15:// NA_OP_FX_INTENSITY
                         this.randParamFreqSR(pIdx, rate);
@@ -369,7 +369,7 @@ namespace aFrameEdit
                 switch (pIdx)
                 {
                     case 26:
-                        ownerForm.currentToneData.instToneData.pVal[pIdx] = 50;// spacial case
+                        ownerForm.currentToneData.instToneData.pVal[pIdx] = 50;// special case
                         break;
                     case 27:// NA_OP_TYPE
                         this.randParamTypeSR(pIdx, rate);// 0 - 5
@@ -380,7 +380,7 @@ namespace aFrameEdit
                     case 33:// NA_OP_VOLUME
                     case 34:// NA_OP_PAN
                     case 36:// NA_OP_WG_SW0
-                        this.randParamLinerSR(pIdx, rate);
+                        this.randParamLinearSR(pIdx, rate);
                         break;
                     case 28:// NA_OP_FX_INTENSITY
                         this.randParamFreqSR(pIdx, rate);
@@ -416,7 +416,7 @@ namespace aFrameEdit
                     case 67:
                     case 68:
                     case 73:
-                        this.randParamLinerSR(pIdx, rate);
+                        this.randParamLinearSR(pIdx, rate);
                         break;
                     case 69:
                         this.randParamDcay999SR(pIdx, rate);
@@ -433,7 +433,7 @@ namespace aFrameEdit
                         break;
                     case 75:
                     case 76:
-                        this.randParamLiner100SR(pIdx, rate);
+                        this.randParamLinear100SR(pIdx, rate);
                         break;
                     case 77:
                         this.randParamScaleSR(pIdx, rate);

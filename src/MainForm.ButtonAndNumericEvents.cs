@@ -748,33 +748,33 @@ namespace aFrameEdit
 
 			int algo = currentToneData.effectToneData.algo;
 			int effectUITableIdx = int.Parse((string)((NumericUpDown)sender).Tag);
-			int efectParamTableIdx = cvtEffectUIIdxtoParamIdx(algo, effectUITableIdx);
+			int effectParamTableIdx = cvtEffectUIIdxtoParamIdx(algo, effectUITableIdx);
 
 			int decimalPlaces = ((NumericUpDown)sender).DecimalPlaces;
-			int valType = getEffectUITable(algo, efectParamTableIdx).ValType;
+			int valType = getEffectUITable(algo, effectParamTableIdx).ValType;
 			decimal numericUDValue = ((NumericUpDown)sender).Value;
 			int paramVal;
-			int prevVal = currentToneData.effectToneData.pVal[efectParamTableIdx];
+			int prevVal = currentToneData.effectToneData.pVal[effectParamTableIdx];
 			int limitMin;
 			int limitMax;
 
 			if(valType == 1) {
 				if(!isEffectNumericUserEdit) {
 					// そのまま値変更した場合
-					double preVal = effectFreqTypePreVal[algo * 100 + efectParamTableIdx];
+					double preVal = effectFreqTypePreVal[algo * 100 + effectParamTableIdx];
 					double calcVal = cvtNumericValToParamVal(valType, cvtActRange2ParamRange(decimalPlaces, numericUDValue), preVal);
 
-					double limitVal = limitParamRange(getEffectMinVal(algo, efectParamTableIdx), getEffectMaxVal(algo, efectParamTableIdx), calcVal);
-					effectFreqTypePreVal[algo * 100 + efectParamTableIdx] = limitVal;
+					double limitVal = limitParamRange(getEffectMinVal(algo, effectParamTableIdx), getEffectMaxVal(algo, effectParamTableIdx), calcVal);
+					effectFreqTypePreVal[algo * 100 + effectParamTableIdx] = limitVal;
 					paramVal = (int)(limitVal + 0.5);
 
 				} else {
 					// enter edit の場合
 					paramVal = (int)numericUDValue;
-					effectFreqTypePreVal[algo * 100 + efectParamTableIdx] = (double)numericUDValue;
+					effectFreqTypePreVal[algo * 100 + effectParamTableIdx] = (double)numericUDValue;
 				}
-				limitMin = getEffectMinVal(algo, efectParamTableIdx);
-				limitMax = getEffectMaxVal(algo, efectParamTableIdx);
+				limitMin = getEffectMinVal(algo, effectParamTableIdx);
+				limitMax = getEffectMaxVal(algo, effectParamTableIdx);
 			} else if(valType == 5 && prevVal < 0) { // 5 < 0
 				int setValue = (int)numericUDValue;
 				int displayNum;
@@ -790,30 +790,30 @@ namespace aFrameEdit
 				if(algo == 8 && effectUITableIdx == 0) {
 					paramVal /= 6;
 				}
-				limitMin = getEffectMinVal(algo, efectParamTableIdx);
-				limitMax = getEffectMaxVal(algo, efectParamTableIdx);
+				limitMin = getEffectMinVal(algo, effectParamTableIdx);
+				limitMax = getEffectMaxVal(algo, effectParamTableIdx);
 			}
 
 			// 単純入力の場合 対象入力値が範囲内ならば 編集バッファに反映
 			if(checkParamRange(limitMin, limitMax, paramVal)) {
 				// 音色保存時に参照するので音色データ変更
-				currentToneData.effectToneData.pVal[efectParamTableIdx] = paramVal;
+				currentToneData.effectToneData.pVal[effectParamTableIdx] = paramVal;
 
 				if(valType == 1) {
 					if(!isEffectNumericUserEdit && (decimal)paramVal != ((NumericUpDown)sender).Value) {
 						effectValueChangedEventOnceSkiped = true; // 再描画カウントの抑制フラグ
-						((NumericUpDown)sender).Value = (decimal)getEffectNumericUDValue(algo, efectParamTableIdx, paramVal);
+						((NumericUpDown)sender).Value = (decimal)getEffectNumericUDValue(algo, effectParamTableIdx, paramVal);
 					}
 				} else {
 					if(valType == 2 || valType == 4 || (valType == 5 && prevVal >= 0)) {
-						string effectValueString = getEffectValString(algo, efectParamTableIdx, paramVal);
+						string effectValueString = getEffectValString(algo, effectParamTableIdx, paramVal);
 						EffectTextBoxArray[effectUITableIdx].Text = effectValueString;
 					}
 				}
 				// 編集用バッファに送信，編集バッファ情報変更表示
-				changeEditBuffParam(1, efectParamTableIdx, paramVal);
+				changeEditBuffParam(1, effectParamTableIdx, paramVal);
 				EffectNameLabelArray[effectUITableIdx].ForeColor = Color.Yellow;
-				currentToneData.effectToneData.isChanged[efectParamTableIdx] = true;
+				currentToneData.effectToneData.isChanged[effectParamTableIdx] = true;
 				toneDataChangedUIControl(1);
 
 				// コンプのポイント計算を更新する
@@ -824,7 +824,7 @@ namespace aFrameEdit
 			else {
 				// 不正な入力値で終わりなので，UI を更新して元に戻す．
 				effectValueChangedEventOnceSkiped = true;
-				((NumericUpDown)sender).Value = (decimal)getEffectNumericUDValue(algo, efectParamTableIdx, prevVal);
+				((NumericUpDown)sender).Value = (decimal)getEffectNumericUDValue(algo, effectParamTableIdx, prevVal);
 			}
 
 			isEffectNumericUserEdit = false;
@@ -1096,7 +1096,7 @@ namespace aFrameEdit
 						((TextBox)sender).Text = getAtdaValueString(instUITableIdx, value);
 
 						// スピンボックスへ適値に
-						int udValue = cvtParamValToNumericVal(2, value);
+						int udValue = cvtParamValToNumericVal(ValTypePowTbl, value);
 						instValueChangedEventOnceSkiped = true;
 						InstNumericArray[uiArrayIdx].Value = udValue;
 						// No event came if the box already showed that step.

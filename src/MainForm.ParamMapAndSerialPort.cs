@@ -1860,7 +1860,7 @@ namespace aFrameEdit
         /// 工場initialデータをセットする
         /// </summary>
         /// <param name="factInfo"></param>
-        public void setPatchdata(ref FactoryProjectToneInfo factInfo)
+        public void setPatchData(ref FactoryProjectToneInfo factInfo)
         {
             algo = factInfo.algo;
             name = factInfo.name;

@@ -343,7 +343,7 @@ namespace aFrameEdit
                         // update NumericUpDown
                         changeEditBuffParam(0, index, newParamVal);
                         ((TextBox)sender).Text = getAtdaValueString(index, newParamVal);
-                        int newNumericValue = cvtParamValToNumericVal(0, newParamVal);
+                        int newNumericValue = cvtParamValToNumericVal(ValTypeRaw, newParamVal);
                         // Keeps the numeric control's ValueChanged handler from sending the same
                         // change again.
                         instValueChangedEventOnceSkiped = true;
@@ -393,9 +393,9 @@ namespace aFrameEdit
                             // update NumericUpDown
                             changeEditBuffParam(1, paramIndex, newParamVal);
                             ((TextBox)sender).Text = getEffectValString(algoNum, paramIndex, newParamVal);
-                            int newParamaValue = cvtParamValToNumericVal(2, newParamVal);
+                            int newNumericValue = cvtParamValToNumericVal(ValTypePowTbl, newParamVal);
                             effectValueChangedEventOnceSkiped = true;
-                            EffectNumericArray[controlArrayIndex].Value = newParamaValue;
+                            EffectNumericArray[controlArrayIndex].Value = newNumericValue;
                             // No event came if the box already showed that step.
                             effectValueChangedEventOnceSkiped = false;
                             // Text color handling
@@ -431,9 +431,9 @@ namespace aFrameEdit
                         ((TextBox)sender).Text = getEffectValString(algoNum, paramIndex, newParamVal);
                         // The pan branch converts with type 4, while the numeric branch above uses
                         // type 2.
-                        int newParamaValue = cvtParamValToNumericVal(4, newParamVal);
+                        int newNumericValue = cvtParamValToNumericVal(4, newParamVal);
                         effectValueChangedEventOnceSkiped = true;
-                        EffectNumericArray[controlArrayIndex].Value = newParamaValue;
+                        EffectNumericArray[controlArrayIndex].Value = newNumericValue;
                         // Text color handling
                         EffectNameLabelArray[index].ForeColor = Color.Yellow;
                         currentToneData.effectToneData.pVal[paramIndex] = newParamVal;

@@ -55,7 +55,7 @@ namespace aFrameEdit
         /// indicators, so IndicatorPp and IndicatorCi sharing the value 0 is not a clash.
         /// </summary>
         private const int IndicatorPp = 0;// Peak Pitch Limit
-        private const int IndicatorPm = 1;// Peak Terget Mute
+        private const int IndicatorPm = 1;// Peak Target Mute
         private const int GetPrjWait = 0;
         /// <summary>
         /// Kinds of control that can carry one parameter. These are kept apart from the ValType

@@ -89,7 +89,7 @@ namespace InstrumentStandIn
         static ProjectToneData fromFactory(FactoryProjectToneInfo info)
         {
             var tone = new ProjectToneData();
-            tone.setPatchdata(ref info);
+            tone.setPatchData(ref info);
             normalize(tone);
             return tone;
         }

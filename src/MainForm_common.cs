@@ -58,7 +58,7 @@ namespace aFrameEdit
         }
         #endregion
 
-        #region "Cen and Hz"
+        #region "Cent and Hz"
         /// <summary>
         /// Converts a frequency to the negated cent value used as the stored parameter. The result
         /// is 69 semitones above or below masterHz on a 1200-cents-per-octave scale, rounded by
@@ -187,7 +187,7 @@ namespace aFrameEdit
         {
             int bpm;
             int note;
-            int msValtmp = (int)msVal;
+            int msValtmp = msVal;
             // Delays above 10000 ms are capped at 10000 and use note 0.
             if (msValtmp > 10000)
             {
@@ -236,7 +236,7 @@ namespace aFrameEdit
         }
         #endregion
 
-        #region "Cenvert Importdata and View ParamData"
+        #region "Convert Importdata and View ParamData"
         #region "convert"
         /// <summary>
         /// Shifts an integer parameter right by decimalPlaces decimal digits for display. For

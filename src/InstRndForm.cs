@@ -1,10 +1,10 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace aFrameEdit
 {
-    using System;
-    using System.ComponentModel;
-    using System.Drawing;
-    using System.Windows.Forms;
-
     /// <summary>
     /// Dialog that randomizes one or all parameter groups of the owner's current instrument tone,
     /// blending each value with its original by the Rate percentage. Owner must be a MainForm.
@@ -474,7 +474,7 @@ namespace aFrameEdit
             this.numericUpDown_Rate = new NumericUpDown();
             this.label3 = new Label();
             ((ISupportInitialize)this.numericUpDown_Rate).BeginInit();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.label1.AutoSize = true;
             this.label1.Font = new Font("MS UI Gothic", 12f, FontStyle.Bold, GraphicsUnit.Point, 128);
             this.label1.ForeColor = Color.White;
@@ -526,20 +526,20 @@ namespace aFrameEdit
             this.AutoScaleDimensions = new SizeF(6f, 12f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.DimGray;
-            base.ClientSize = new Size(279, 157);
-            base.Controls.Add(this.label3);
-            base.Controls.Add(this.numericUpDown_Rate);
-            base.Controls.Add(this.label2);
-            base.Controls.Add(this.button_Exec);
-            base.Controls.Add(this.comboBox_Target);
-            base.Controls.Add(this.label1);
-            base.Name = "InstRndForm";
-            base.StartPosition = FormStartPosition.CenterScreen;
+            this.ClientSize = new Size(279, 157);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.numericUpDown_Rate);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.button_Exec);
+            this.Controls.Add(this.comboBox_Target);
+            this.Controls.Add(this.label1);
+            this.Name = "InstRndForm";
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Inst Random Edit";
-            base.FormClosed += new FormClosedEventHandler(this.InstRndForm_FormClosed);
+            this.FormClosed += new FormClosedEventHandler(this.InstRndForm_FormClosed);
             ((ISupportInitialize)this.numericUpDown_Rate).EndInit();
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }

@@ -90,8 +90,8 @@ namespace aFrameEdit
         /// </summary>
         private const int CMP_KNEE_POINT = 96;  // -12dB=XY上96
         /// <summary>
-        /// Upper limit in chart units for the point that decides whether dry passes through the EQ.
-        /// It matches the 0 dB position at 192.
+        /// Length of nDynPx and nDynPy, the compressor curve's points; the widest knee (3) needs
+        /// CMP_KNEE_POINT * 3 / 2 + 3 of them.
         /// </summary>
         private const int MAX_DYN_POINT = 192;  // MAX -48dBでdryをEQ経由にするかのXYで192
 

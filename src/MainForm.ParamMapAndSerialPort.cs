@@ -1536,12 +1536,11 @@ namespace aFrameEdit
             algo = BitConverter.ToInt16(algoArray, 0);
             offset += sizeof(Int16);
 
-            // The name field is read as a fixed 20-byte block because stwahPrmNum is 20;
-            // getPatchData pads to the same width, so both must change together or every later
-            // field shifts.
-            var nameArray = binData.Skip(offset).Take(stwahPrmNum).ToArray();
+            // The name field is read as a fixed 20-byte block; getPatchData pads to the same
+            // width, so both must change together or every later field shifts.
+            var nameArray = binData.Skip(offset).Take(20).ToArray();
             name = System.Text.Encoding.ASCII.GetString(nameArray).TrimEnd('\0');
-            offset += stwahPrmNum;
+            offset += 20;
 
             var pNumArray = binData.Skip(offset).Take(sizeof(Int16)).ToArray();
             pNum = BitConverter.ToInt16(pNumArray, 0);
@@ -1823,7 +1822,7 @@ namespace aFrameEdit
             // When the name is 20 ASCII bytes or longer, lackLen is zero or negative and no
             // padding is added, so a longer name is written in full and pushes pNum and the values
             // out of their fixed positions.
-            int lackLen = stwahPrmNum - dataTemp.Length;
+            int lackLen = 20 - dataTemp.Length;
 
             data.AddRange(dataTemp);
 
